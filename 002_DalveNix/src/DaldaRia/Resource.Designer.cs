@@ -1,0 +1,503 @@
+#pragma warning disable 1591
+
+namespace DaldaRia
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
+	public partial class Resource
+	{
+		
+		public class String
+		{
+			
+			// aapt resource value: 0x7f0b0026
+			public static int VeldariaAlertCancel = 2131230758;
+			
+			// aapt resource value: 0x7f0b0027
+			public static int VeldariaAlertOk = 2131230759;
+			
+			// aapt resource value: 0x7f0b0028
+			public static int VeldariaAndroidAudioConfigurationBody = 2131230760;
+			
+			// aapt resource value: 0x7f0b0029
+			public static int VeldariaAndroidAudioConfigurationReconfigureButton = 2131230761;
+			
+			// aapt resource value: 0x7f0b002a
+			public static int VeldariaAndroidAudioConfigurationSourceAuto = 2131230762;
+			
+			// aapt resource value: 0x7f0b002b
+			public static int VeldariaAndroidAudioConfigurationSourceLocal = 2131230763;
+			
+			// aapt resource value: 0x7f0b002c
+			public static int VeldariaAndroidAudioConfigurationSourceServer = 2131230764;
+			
+			// aapt resource value: 0x7f0b002d
+			public static int VeldariaAndroidAudioConfigurationTitle = 2131230765;
+			
+			// aapt resource value: 0x7f0b002e
+			public static int VeldariaAndroidAudioJackLocationAuto = 2131230766;
+			
+			// aapt resource value: 0x7f0b002f
+			public static int VeldariaAndroidAudioJackLocationBottom = 2131230767;
+			
+			// aapt resource value: 0x7f0b0030
+			public static int VeldariaAndroidAudioJackLocationTitle = 2131230768;
+			
+			// aapt resource value: 0x7f0b0031
+			public static int VeldariaAndroidAudioJackLocationTop = 2131230769;
+			
+			// aapt resource value: 0x7f0b0032
+			public static int VeldariaAndroidAutoConfigBody = 2131230770;
+			
+			// aapt resource value: 0x7f0b0033
+			public static int VeldariaAndroidAutoConfigCompletedFailed = 2131230771;
+			
+			// aapt resource value: 0x7f0b0034
+			public static int VeldariaAndroidAutoConfigCompletedSuccess = 2131230772;
+			
+			// aapt resource value: 0x7f0b0035
+			public static int VeldariaAndroidAutoConfigTitle = 2131230773;
+			
+			// aapt resource value: 0x7f0b0036
+			public static int VeldariaAndroidAutoRotationOff = 2131230774;
+			
+			// aapt resource value: 0x7f0b0037
+			public static int VeldariaAndroidDeviceSpecificMessageSetButton = 2131230775;
+			
+			// aapt resource value: 0x7f0b0038
+			public static int VeldariaAndroidDeviceSpecificMessageTitle = 2131230776;
+			
+			// aapt resource value: 0x7f0b0039
+			public static int VeldariaAndroidNeedRecordAudioPermission = 2131230777;
+			
+			// aapt resource value: 0x7f0b003a
+			public static int VeldariaAndroidVersionAlertAndroidModel = 2131230778;
+			
+			// aapt resource value: 0x7f0b003b
+			public static int VeldariaAndroidVolumeBody = 2131230779;
+			
+			// aapt resource value: 0x7f0b003c
+			public static int VeldariaAndroidVolumeTitle = 2131230780;
+			
+			// aapt resource value: 0x7f0b003d
+			public static int VeldariaAndroidWaitingLoadingDeviceInfo = 2131230781;
+			
+			// aapt resource value: 0x7f0b003e
+			public static int VeldariaAndroidWarning = 2131230782;
+			
+			// aapt resource value: 0x7f0b003f
+			public static int VeldariaBatteryStateBatteryPercent = 2131230783;
+			
+			// aapt resource value: 0x7f0b0040
+			public static int VeldariaBatteryStateBusy = 2131230784;
+			
+			// aapt resource value: 0x7f0b0041
+			public static int VeldariaBatteryStateCharging = 2131230785;
+			
+			// aapt resource value: 0x7f0b0042
+			public static int VeldariaBatteryStateConnected = 2131230786;
+			
+			// aapt resource value: 0x7f0b0043
+			public static int VeldariaBatteryStateConnecting = 2131230787;
+			
+			// aapt resource value: 0x7f0b0044
+			public static int VeldariaBatteryStateFirmwareUpdate = 2131230788;
+			
+			// aapt resource value: 0x7f0b0045
+			public static int VeldariaBatteryStateFullyCharged = 2131230789;
+			
+			// aapt resource value: 0x7f0b0046
+			public static int VeldariaBatteryStateNotConnected = 2131230790;
+			
+			// aapt resource value: 0x7f0b0047
+			public static int VeldariaBatteryStateScanning = 2131230791;
+			
+			// aapt resource value: 0x7f0b0048
+			public static int VeldariaBatteryStateTemperatureTooHot = 2131230792;
+			
+			// aapt resource value: 0x7f0b0049
+			public static int VeldariaBatteryStateTemperatureWithin10 = 2131230793;
+			
+			// aapt resource value: 0x7f0b004a
+			public static int VeldariaBatteryStateTemperatureWithin20 = 2131230794;
+			
+			// aapt resource value: 0x7f0b004b
+			public static int VeldariaBatteryStateTemperatureWithin5 = 2131230795;
+			
+			// aapt resource value: 0x7f0b004c
+			public static int VeldariaChooseOptionMustChoose = 2131230796;
+			
+			// aapt resource value: 0x7f0b004d
+			public static int VeldariaDisconnectedAlertHelpButton = 2131230797;
+			
+			// aapt resource value: 0x7f0b004e
+			public static int VeldariaDisconnectedAlertStateConnectingTitle = 2131230798;
+			
+			// aapt resource value: 0x7f0b004f
+			public static int VeldariaDisconnectedAlertStateDisconnectedBody = 2131230799;
+			
+			// aapt resource value: 0x7f0b0050
+			public static int VeldariaDisconnectedAlertStateDisconnectedTitle = 2131230800;
+			
+			// aapt resource value: 0x7f0b0051
+			public static int VeldariaDisconnectedAlertStateErrorBody = 2131230801;
+			
+			// aapt resource value: 0x7f0b0052
+			public static int VeldariaDisconnectedAlertStateErrorTitle = 2131230802;
+			
+			// aapt resource value: 0x7f0b0053
+			public static int VeldariaFarsensTagAveragingMode = 2131230803;
+			
+			// aapt resource value: 0x7f0b0054
+			public static int VeldariaFarsensTagPowerMode = 2131230804;
+			
+			// aapt resource value: 0x7f0b0055
+			public static int VeldariaFarsensTagRange = 2131230805;
+			
+			// aapt resource value: 0x7f0b0056
+			public static int VeldariaFarsensTagReadingOrientation = 2131230806;
+			
+			// aapt resource value: 0x7f0b0057
+			public static int VeldariaFarsensTagReadingPressure = 2131230807;
+			
+			// aapt resource value: 0x7f0b0058
+			public static int VeldariaFarsensTagReadingRelay = 2131230808;
+			
+			// aapt resource value: 0x7f0b0059
+			public static int VeldariaFarsensTagReadingTemperature = 2131230809;
+			
+			// aapt resource value: 0x7f0b005a
+			public static int VeldariaFarsensTagSettingRelay = 2131230810;
+			
+			// aapt resource value: 0x7f0b005b
+			public static int VeldariaFarsensTagWriting = 2131230811;
+			
+			// aapt resource value: 0x7f0b005c
+			public static int VeldariaFirmwareUpdateBody = 2131230812;
+			
+			// aapt resource value: 0x7f0b005d
+			public static int VeldariaFirmwareUpdateCantLoadUpdateBody = 2131230813;
+			
+			// aapt resource value: 0x7f0b005e
+			public static int VeldariaFirmwareUpdateErrorStartingUpdateBody = 2131230814;
+			
+			// aapt resource value: 0x7f0b005f
+			public static int VeldariaFirmwareUpdateFailed = 2131230815;
+			
+			// aapt resource value: 0x7f0b0060
+			public static int VeldariaFirmwareUpdateLaterButton = 2131230816;
+			
+			// aapt resource value: 0x7f0b0061
+			public static int VeldariaFirmwareUpdateStartingUpdate = 2131230817;
+			
+			// aapt resource value: 0x7f0b0062
+			public static int VeldariaFirmwareUpdateSuccessful = 2131230818;
+			
+			// aapt resource value: 0x7f0b0063
+			public static int VeldariaFirmwareUpdateTitle = 2131230819;
+			
+			// aapt resource value: 0x7f0b0064
+			public static int VeldariaFirmwareUpdateTryAgain = 2131230820;
+			
+			// aapt resource value: 0x7f0b0065
+			public static int VeldariaFirmwareUpdateUpdateButton = 2131230821;
+			
+			// aapt resource value: 0x7f0b0066
+			public static int VeldariaInventoryErrorBatteryLow = 2131230822;
+			
+			// aapt resource value: 0x7f0b0067
+			public static int VeldariaInventoryErrorErrorCommunicating = 2131230823;
+			
+			// aapt resource value: 0x7f0b0068
+			public static int VeldariaInventoryErrorRegionNotSet = 2131230824;
+			
+			// aapt resource value: 0x7f0b0069
+			public static int VeldariaInventoryErrorTitle = 2131230825;
+			
+			// aapt resource value: 0x7f0b006a
+			public static int VeldariaInventoryErrorTooHot = 2131230826;
+			
+			// aapt resource value: 0x7f0b006b
+			public static int VeldariaInventoryErrorUnknown = 2131230827;
+			
+			// aapt resource value: 0x7f0b006c
+			public static int VeldariaReaderDescriptionConnected = 2131230828;
+			
+			// aapt resource value: 0x7f0b006d
+			public static int VeldariaReaderDescriptionNotConnected = 2131230829;
+			
+			// aapt resource value: 0x7f0b006e
+			public static int VeldariaRegionNameAustralia = 2131230830;
+			
+			// aapt resource value: 0x7f0b006f
+			public static int VeldariaRegionNameBrazil = 2131230831;
+			
+			// aapt resource value: 0x7f0b0070
+			public static int VeldariaRegionNameChina = 2131230832;
+			
+			// aapt resource value: 0x7f0b0071
+			public static int VeldariaRegionNameETSI = 2131230833;
+			
+			// aapt resource value: 0x7f0b0072
+			public static int VeldariaRegionNameETSI_HIGH = 2131230834;
+			
+			// aapt resource value: 0x7f0b0073
+			public static int VeldariaRegionNameFCC_IC = 2131230835;
+			
+			// aapt resource value: 0x7f0b0074
+			public static int VeldariaRegionNameHongKong = 2131230836;
+			
+			// aapt resource value: 0x7f0b0075
+			public static int VeldariaRegionNameIndia = 2131230837;
+			
+			// aapt resource value: 0x7f0b0076
+			public static int VeldariaRegionNameIndonesia = 2131230838;
+			
+			// aapt resource value: 0x7f0b0077
+			public static int VeldariaRegionNameIsrael = 2131230839;
+			
+			// aapt resource value: 0x7f0b0078
+			public static int VeldariaRegionNameJapanLicensed = 2131230840;
+			
+			// aapt resource value: 0x7f0b0079
+			public static int VeldariaRegionNameJapanUnlicensed = 2131230841;
+			
+			// aapt resource value: 0x7f0b007a
+			public static int VeldariaRegionNameLatvia = 2131230842;
+			
+			// aapt resource value: 0x7f0b007b
+			public static int VeldariaRegionNameMalaysia = 2131230843;
+			
+			// aapt resource value: 0x7f0b007c
+			public static int VeldariaRegionNameNewZealand = 2131230844;
+			
+			// aapt resource value: 0x7f0b007d
+			public static int VeldariaRegionNamePeru = 2131230845;
+			
+			// aapt resource value: 0x7f0b007e
+			public static int VeldariaRegionNamePhilippines = 2131230846;
+			
+			// aapt resource value: 0x7f0b007f
+			public static int VeldariaRegionNameRussia = 2131230847;
+			
+			// aapt resource value: 0x7f0b0080
+			public static int VeldariaRegionNameSingapore = 2131230848;
+			
+			// aapt resource value: 0x7f0b0081
+			public static int VeldariaRegionNameSouthAfrica = 2131230849;
+			
+			// aapt resource value: 0x7f0b0082
+			public static int VeldariaRegionNameSouthKorea = 2131230850;
+			
+			// aapt resource value: 0x7f0b0083
+			public static int VeldariaRegionNameTaiwanIndoor = 2131230851;
+			
+			// aapt resource value: 0x7f0b0084
+			public static int VeldariaRegionNameTaiwanOutdoor = 2131230852;
+			
+			// aapt resource value: 0x7f0b0085
+			public static int VeldariaSetRegionChooseRegionMessage = 2131230853;
+			
+			// aapt resource value: 0x7f0b0086
+			public static int VeldariaSetRegionConnectTheGrokker = 2131230854;
+			
+			// aapt resource value: 0x7f0b0087
+			public static int VeldariaSetRegionConnectivityRequired = 2131230855;
+			
+			// aapt resource value: 0x7f0b0088
+			public static int VeldariaSetRegionEnterPassword = 2131230856;
+			
+			// aapt resource value: 0x7f0b0089
+			public static int VeldariaSetRegionFailure = 2131230857;
+			
+			// aapt resource value: 0x7f0b008a
+			public static int VeldariaSetRegionIncludeTestingRegions = 2131230858;
+			
+			// aapt resource value: 0x7f0b008b
+			public static int VeldariaSetRegionSetButtonText = 2131230859;
+			
+			// aapt resource value: 0x7f0b008c
+			public static int VeldariaSetRegionSuccess = 2131230860;
+			
+			// aapt resource value: 0x7f0b008d
+			public static int VeldariaSetRegionSuccessContinueButton = 2131230861;
+			
+			// aapt resource value: 0x7f0b008e
+			public static int VeldariaSetRegionTitle = 2131230862;
+			
+			// aapt resource value: 0x7f0b008f
+			public static int VeldariaSetRegionWarning = 2131230863;
+			
+			// aapt resource value: 0x7f0b0090
+			public static int VeldariaTagAccessErrorGeneral = 2131230864;
+			
+			// aapt resource value: 0x7f0b0091
+			public static int VeldariaTagAccessErrorInventoryStopped = 2131230865;
+			
+			// aapt resource value: 0x7f0b0092
+			public static int VeldariaTagAccessErrorMemoryOverrun = 2131230866;
+			
+			// aapt resource value: 0x7f0b0093
+			public static int VeldariaTagAccessErrorPasswordRequired = 2131230867;
+			
+			// aapt resource value: 0x7f0b0094
+			public static int VeldariaTagAccessErrorRequiresAuthentication = 2131230868;
+			
+			// aapt resource value: 0x7f0b0095
+			public static int VeldariaTagAccessErrorTagNotFound = 2131230869;
+			
+			// aapt resource value: 0x7f0b0096
+			public static int VeldariaTagAccessErrorUnknown = 2131230870;
+			
+			// aapt resource value: 0x7f0b0097
+			public static int VeldariaTagAccessErrorWrongPassword = 2131230871;
+			
+			// aapt resource value: 0x7f0b0098
+			public static int VeldariaVersionAlertBody = 2131230872;
+			
+			// aapt resource value: 0x7f0b0099
+			public static int VeldariaVersionAlertExtraInfoGrokkerProtocol = 2131230873;
+			
+			// aapt resource value: 0x7f0b009a
+			public static int VeldariaVersionAlertExtraInfoSDK = 2131230874;
+			
+			// aapt resource value: 0x7f0b009b
+			public static int VeldariaWaitingLoadingRegions = 2131230875;
+			
+			// aapt resource value: 0x7f0b009c
+			public static int VeldariaWaitingLoadingUpdate = 2131230876;
+			
+			// aapt resource value: 0x7f0b009d
+			public static int VeldariaWaitingSettingRegion = 2131230877;
+			
+			// aapt resource value: 0x7f0b009e
+			public static int VeldariaWaitingStoppingInventory = 2131230878;
+			
+			// aapt resource value: 0x7f0b000f
+			public static int abc_action_bar_home_description = 2131230735;
+			
+			// aapt resource value: 0x7f0b0010
+			public static int abc_action_bar_home_description_format = 2131230736;
+			
+			// aapt resource value: 0x7f0b0011
+			public static int abc_action_bar_home_subtitle_description_format = 2131230737;
+			
+			// aapt resource value: 0x7f0b0012
+			public static int abc_action_bar_up_description = 2131230738;
+			
+			// aapt resource value: 0x7f0b0013
+			public static int abc_action_menu_overflow_description = 2131230739;
+			
+			// aapt resource value: 0x7f0b0014
+			public static int abc_action_mode_done = 2131230740;
+			
+			// aapt resource value: 0x7f0b0015
+			public static int abc_activity_chooser_view_see_all = 2131230741;
+			
+			// aapt resource value: 0x7f0b0016
+			public static int abc_activitychooserview_choose_application = 2131230742;
+			
+			// aapt resource value: 0x7f0b0017
+			public static int abc_capital_off = 2131230743;
+			
+			// aapt resource value: 0x7f0b0018
+			public static int abc_capital_on = 2131230744;
+			
+			// aapt resource value: 0x7f0b0019
+			public static int abc_search_hint = 2131230745;
+			
+			// aapt resource value: 0x7f0b001a
+			public static int abc_searchview_description_clear = 2131230746;
+			
+			// aapt resource value: 0x7f0b001b
+			public static int abc_searchview_description_query = 2131230747;
+			
+			// aapt resource value: 0x7f0b001c
+			public static int abc_searchview_description_search = 2131230748;
+			
+			// aapt resource value: 0x7f0b001d
+			public static int abc_searchview_description_submit = 2131230749;
+			
+			// aapt resource value: 0x7f0b001e
+			public static int abc_searchview_description_voice = 2131230750;
+			
+			// aapt resource value: 0x7f0b001f
+			public static int abc_shareactionprovider_share_with = 2131230751;
+			
+			// aapt resource value: 0x7f0b0020
+			public static int abc_shareactionprovider_share_with_application = 2131230752;
+			
+			// aapt resource value: 0x7f0b0021
+			public static int abc_toolbar_collapse_description = 2131230753;
+			
+			// aapt resource value: 0x7f0b0023
+			public static int appbar_scrolling_view_behavior = 2131230755;
+			
+			// aapt resource value: 0x7f0b0024
+			public static int bottom_sheet_behavior = 2131230756;
+			
+			// aapt resource value: 0x7f0b0025
+			public static int character_counter_pattern = 2131230757;
+			
+			// aapt resource value: 0x7f0b009f
+			public static int library_name = 2131230879;
+			
+			// aapt resource value: 0x7f0b0000
+			public static int mr_button_content_description = 2131230720;
+			
+			// aapt resource value: 0x7f0b0001
+			public static int mr_chooser_searching = 2131230721;
+			
+			// aapt resource value: 0x7f0b0002
+			public static int mr_chooser_title = 2131230722;
+			
+			// aapt resource value: 0x7f0b0003
+			public static int mr_controller_casting_screen = 2131230723;
+			
+			// aapt resource value: 0x7f0b0004
+			public static int mr_controller_close_description = 2131230724;
+			
+			// aapt resource value: 0x7f0b0005
+			public static int mr_controller_collapse_group = 2131230725;
+			
+			// aapt resource value: 0x7f0b0006
+			public static int mr_controller_disconnect = 2131230726;
+			
+			// aapt resource value: 0x7f0b0007
+			public static int mr_controller_expand_group = 2131230727;
+			
+			// aapt resource value: 0x7f0b0008
+			public static int mr_controller_no_info_available = 2131230728;
+			
+			// aapt resource value: 0x7f0b0009
+			public static int mr_controller_no_media_selected = 2131230729;
+			
+			// aapt resource value: 0x7f0b000a
+			public static int mr_controller_pause = 2131230730;
+			
+			// aapt resource value: 0x7f0b000b
+			public static int mr_controller_play = 2131230731;
+			
+			// aapt resource value: 0x7f0b000c
+			public static int mr_controller_stop = 2131230732;
+			
+			// aapt resource value: 0x7f0b000d
+			public static int mr_system_route_name = 2131230733;
+			
+			// aapt resource value: 0x7f0b000e
+			public static int mr_user_route_category_name = 2131230734;
+			
+			// aapt resource value: 0x7f0b0022
+			public static int status_bar_notification_info_overflow = 2131230754;
+			
+			static String()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private String()
+			{
+			}
+		}
+	}
+}
+#pragma warning restore 1591

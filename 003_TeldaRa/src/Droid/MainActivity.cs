@@ -1,0 +1,93 @@
+using System;
+using System.Diagnostics;
+using System.Reflection;
+using Android.App;
+using Android.Content.PM;
+using Android.OS;
+using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
+using ZXing.Mobile;
+using Android.Content;
+
+
+namespace TeldaRa.Droid
+{
+    [Activity(Label = "Stock Inteligente", Icon = "@drawable/stockinteligente", Theme = "@style/MainTheme", MainLauncher = true, ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation)]
+    public class MainActivity : global::Xamarin.Forms.Platform.Android.FormsAppCompatActivity
+    {
+        private int statusBarSize;
+        /// <summary>
+        /// Reads and writes the private Forms field _statusBarHeight by reflection. Hiding stores
+        /// the current height and sets it to 0. Showing puts the stored height back.
+        /// </summary>
+        public void ShowStatusBar(bool show)
+        {
+            if ((int)Android.OS.Build.VERSION.SdkInt < 21)
+                return;
+            if (show)
+            {
+                // If show is called before any hide, nothing is stored and the height stays as it
+                // is.
+                if (this.statusBarSize > 0)
+                    typeof(global::Xamarin.Forms.Platform.Android.FormsAppCompatActivity).GetField("_statusBarHeight", BindingFlags.Instance | BindingFlags.NonPublic).SetValue((object)this, (object)this.statusBarSize);
+            }
+            else
+            {
+                FieldInfo field = typeof(global::Xamarin.Forms.Platform.Android.FormsAppCompatActivity).GetField("_statusBarHeight", BindingFlags.Instance | BindingFlags.NonPublic);
+                this.statusBarSize = (int)field.GetValue((object)this);
+                field.SetValue((object)this, (object)0);
+            }
+        }
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            // The scanner and the uGrokIt singleton are set up before the Forms app loads. An
+            // existing singleton is reused when the activity is recreated.
+            MobileBarcodeScanner.Initialize(Application);
+
+            if (UGrokItApi.Veldaria.Singleton() == null)
+            {
+                UGrokItApi.Veldaria.CreateSingleton();
+            }
+
+            App.ShowStatusBar = new Action<bool>((show) => ShowStatusBar(show));
+            // Toolbar and tab layouts must be set before base.OnCreate.
+            global::Xamarin.Forms.Platform.Android.FormsAppCompatActivity.TabLayoutResource = Resource.Layout.Tabbar;
+            global::Xamarin.Forms.Platform.Android.FormsAppCompatActivity.ToolbarResource = Resource.Layout.Toolbar;
+            // Startup exceptions are only written to the console and not rethrown.
+            try
+            {
+                base.OnCreate(savedInstanceState);
+                global::Xamarin.Forms.Forms.Init((Context)this, savedInstanceState);
+                LoadApplication((Xamarin.Forms.Application)new App());
+                global::Xamarin.Forms.Application.Current.On<Xamarin.Forms.PlatformConfiguration.Android>().UseWindowSoftInputModeAdjust(WindowSoftInputModeAdjust.Resize);
+                // Runs after LoadApplication, once the Forms app exists.
+                UGrokItApi.Veldaria.Singleton().ActivityOnCreate(this, true, true);
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("main Exception: " + e);
+                Console.WriteLine(e.StackTrace);
+                Console.WriteLine("will exit");
+            }
+        }
+
+        protected override void OnDestroy()
+        {
+            base.OnDestroy();
+            // Every lifecycle callback is forwarded to the same singleton after the base call.
+            UGrokItApi.Veldaria.Singleton().ActivityOnDestroy(this);
+        }
+
+        protected override void OnResume()
+        {
+            base.OnResume();
+            UGrokItApi.Veldaria.Singleton().ActivityOnResume(this);
+        }
+
+        protected override void OnPause()
+        {
+            base.OnPause();
+            UGrokItApi.Veldaria.Singleton().ActivityOnPause(this);
+        }
+    }
+}
