@@ -5,7 +5,6 @@ using Java.Interop;
 
 
 namespace TalviRio {
-	[global::Android.Runtime.Register ("com/dratanex/api/Veldaria", DoNotGenerateAcw=true)]
 	public partial class Veldaria : global::Java.Lang.Object {
 
 

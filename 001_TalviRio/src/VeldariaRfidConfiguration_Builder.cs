@@ -16,7 +16,6 @@ namespace TalviRio {
 		/// <java-name>
 		/// com/dratanex/api/VeldariaRfidConfiguration$Builder
 		/// </java-name>
-		[global::Android.Runtime.Register ("com/dratanex/api/VeldariaRfidConfiguration$Builder", DoNotGenerateAcw=true)]
 		public partial class Builder : global::Java.Lang.Object {
 
 			/// <summary>

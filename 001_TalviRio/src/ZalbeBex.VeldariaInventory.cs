@@ -7,7 +7,7 @@ namespace TalviRio {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dratanex.api']/class[@name='VeldariaInventory']"
 	[global::Android.Runtime.Register ("com/dratanex/api/VeldariaInventory", DoNotGenerateAcw=true)]
-	public class VeldariaInventory : global::Java.Lang.Object {
+	public partial class VeldariaInventory : global::Java.Lang.Object {
 
 
 		/// <summary>
