@@ -90,6 +90,18 @@ namespace TalviRio
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSession", "()I"));
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.dratanex.api']/class[@name='VeldariaRfidConfiguration']/method[@name='setSession' and count(parameter)=1]"
+			[Register ("setSession", "(I)V", "GetSetSession_IHandler")]
+			set {
+				if (id_setSession_I == IntPtr.Zero)
+					id_setSession_I = JNIEnv.GetMethodID (class_ref, "setSession", "(I)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setSession_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSession", "(I)V"), __args);
+			}
 		}
 
 #pragma warning disable 0169
@@ -184,6 +196,18 @@ namespace TalviRio
 				else
 					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.SoundTypes> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSoundType", "()Lcom/dratanex/api/VeldariaRfidConfiguration$SoundTypes;")), JniHandleOwnership.TransferLocalRef);
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.dratanex.api']/class[@name='VeldariaRfidConfiguration']/method[@name='setSoundType' and count(parameter)=1]"
+			[Register ("setSoundType", "(Lcom/dratanex/api/VeldariaRfidConfiguration$SoundTypes;)V", "GetSetSoundType_Lcom_dratanex_api_VeldariaRfidConfiguration_SoundTypes_Handler")]
+			set {
+				if (id_setSoundType_Lcom_dratanex_api_VeldariaRfidConfiguration_SoundTypes_ == IntPtr.Zero)
+					id_setSoundType_Lcom_dratanex_api_VeldariaRfidConfiguration_SoundTypes_ = JNIEnv.GetMethodID (class_ref, "setSoundType", "(Lcom/dratanex/api/VeldariaRfidConfiguration$SoundTypes;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setSoundType_Lcom_dratanex_api_VeldariaRfidConfiguration_SoundTypes_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSoundType", "(Lcom/dratanex/api/VeldariaRfidConfiguration$SoundTypes;)V"), __args);
+			}
 		}
 
 #pragma warning disable 0169
@@ -214,6 +238,18 @@ namespace TalviRio
 					return JNIEnv.CallDoubleMethod  (Handle, id_getVolume);
 				else
 					return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getVolume", "()D"));
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.dratanex.api']/class[@name='VeldariaRfidConfiguration']/method[@name='setVolume' and count(parameter)=1]"
+			[Register ("setVolume", "(D)V", "GetSetVolume_DHandler")]
+			set {
+				if (id_setVolume_D == IntPtr.Zero)
+					id_setVolume_D = JNIEnv.GetMethodID (class_ref, "setVolume", "(D)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setVolume_D, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVolume", "(D)V"), __args);
 			}
 		}
 

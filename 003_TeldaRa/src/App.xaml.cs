@@ -5,7 +5,7 @@ using System.Reflection;
 using TeldaRa.Views;
 using TeldaRa.Model;
 
-using UGrokItApi;
+using TalviRio;
 
 using Newtonsoft.Json;
 
@@ -60,7 +60,7 @@ namespace TeldaRa
 			DalveNix.VeldariaForms.AppOnStart();
             // The reader connection is opened on start only; sleep and resume go through the
             // library's own lifecycle hooks.
-            UGrokItApi.Veldaria.Singleton().OpenConnection();
+            TalviRio.Veldaria.Singleton.OpenConnection();
 		}
 
 		protected override void OnSleep ()

@@ -1,6 +1,6 @@
 using Xamarin.Forms;
 
-using DrataNexApi;
+using TalviRio;
 
 namespace DalveNix
 {

@@ -2,7 +2,7 @@ using System;
 
 using Xamarin.Forms;
 
-using DrataNexApi;
+using TalviRio;
 
 namespace DalveNix
 {

@@ -44,9 +44,9 @@ namespace TeldaRa.Droid
             // existing singleton is reused when the activity is recreated.
             MobileBarcodeScanner.Initialize(Application);
 
-            if (UGrokItApi.Veldaria.Singleton() == null)
+            if (TalviRio.Veldaria.Singleton == null)
             {
-                UGrokItApi.Veldaria.CreateSingleton();
+                TalviRio.Veldaria.CreateSingleton();
             }
 
             App.ShowStatusBar = new Action<bool>((show) => ShowStatusBar(show));
@@ -61,7 +61,7 @@ namespace TeldaRa.Droid
                 LoadApplication((Xamarin.Forms.Application)new App());
                 global::Xamarin.Forms.Application.Current.On<Xamarin.Forms.PlatformConfiguration.Android>().UseWindowSoftInputModeAdjust(WindowSoftInputModeAdjust.Resize);
                 // Runs after LoadApplication, once the Forms app exists.
-                UGrokItApi.Veldaria.Singleton().ActivityOnCreate(this, true, true);
+                TalviRio.Veldaria.Singleton.ActivityOnCreate(this, true, true);
             }
             catch (Exception e)
             {
@@ -75,19 +75,19 @@ namespace TeldaRa.Droid
         {
             base.OnDestroy();
             // Every lifecycle callback is forwarded to the same singleton after the base call.
-            UGrokItApi.Veldaria.Singleton().ActivityOnDestroy(this);
+            TalviRio.Veldaria.Singleton.ActivityOnDestroy(this);
         }
 
         protected override void OnResume()
         {
             base.OnResume();
-            UGrokItApi.Veldaria.Singleton().ActivityOnResume(this);
+            TalviRio.Veldaria.Singleton.ActivityOnResume(this);
         }
 
         protected override void OnPause()
         {
             base.OnPause();
-            UGrokItApi.Veldaria.Singleton().ActivityOnPause(this);
+            TalviRio.Veldaria.Singleton.ActivityOnPause(this);
         }
     }
 }

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using Xamarin.Forms;
-using UGrokItApi;
+using TalviRio;
 using TeldaRa.Helper;
 using System.Threading.Tasks;
 using TeldaRa.Views;

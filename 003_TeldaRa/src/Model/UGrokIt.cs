@@ -1,5 +1,5 @@
 using System;
-using UGrokItApi;
+using TalviRio;
 using TeldaRa.Helper;
 using Xamarin.Forms;
 
@@ -14,16 +14,16 @@ namespace TeldaRa.Model
         /// </summary>
         public override async void ComenzarEscaneo()
         {
-            Veldaria.ConnectionStates connectionState = UGrokItApi.Veldaria.Singleton().ConnectionState;
+            Veldaria.ConnectionStates connectionState = TalviRio.Veldaria.Singleton.ConnectionState;
 			switch (connectionState)
 			{
-				case Veldaria.ConnectionStates.CONNECTED:
+				case var estado when estado == Veldaria.ConnectionStates.Connected:
                     await Vista.ShowPopup(Vista.loadingPopup);
                     // The mask is read before base.ComenzarEscaneo, which calls EndSearch on the
                     // view.
                     string mask = Vista.GetMask();
 					base.ComenzarEscaneo();
-					UGrokItApi.VeldariaRfidConfiguration uGrokItApiConfiguration = UGrokItApi.VeldariaRfidConfiguration.ConfigWithInventoryType(VeldariaRfidConfiguration.InventoryTypes.RFID_VELDARIA_INVENTORY_TYPE_BATTERY_SAVING);
+					TalviRio.VeldariaRfidConfiguration uGrokItApiConfiguration = TalviRio.VeldariaRfidConfiguration.ConfigWithInventoryType(VeldariaRfidConfiguration.InventoryTypes.BatterySaving);
 
                     // Día 1 = ConfigFile.Singleton.Sesion == 2
                     // Día 2 = ConfigFile.Singleton.Sesion == 3
@@ -32,7 +32,7 @@ namespace TeldaRa.Model
                         // Matches the mask's hex digits in EPC memory after a 32-bit offset; 4
                         // bits per hex digit, so 6 digits mean 24 bits.
                         uGrokItApiConfiguration.SelectMask = TeldaRa.Helper.Converter.StringToByteArray(mask);
-                        uGrokItApiConfiguration.SelectBank = VeldariaRfidConfiguration.MemoryBank.RFID_VELDARIA_MEMORY_BANK_EPC;
+                        uGrokItApiConfiguration.SelectBank = VeldariaRfidConfiguration.MemoryBank.Epc;
                         uGrokItApiConfiguration.SelectOffset = sizeof(int) * 8;
                         uGrokItApiConfiguration.SelectMaskBitLength = 4 * mask.Length;
                     }
@@ -43,23 +43,23 @@ namespace TeldaRa.Model
                     uGrokItApiConfiguration.SoundType = Vista.SoundType;
                     uGrokItApiConfiguration.RoundsWithNoFindsToToggleAB = 0;
 					
-                    UGrokItApi.Veldaria.Singleton().StartInventory(Vista, uGrokItApiConfiguration);
+                    TalviRio.Veldaria.Singleton.StartInventory(Vista, uGrokItApiConfiguration);
                     Vista.UpdateUI();
 
                     await Vista.HidePopup(Vista.loadingPopup);
                     
 					break;
-				case Veldaria.ConnectionStates.CONNECTING:
+				case var estado when estado == Veldaria.ConnectionStates.Connecting:
                     await Vista.ShowPopup(Vista.loadingPopup);
                     // The handle is kept so InventoryState can stop these reports once the state
                     // is known.
-                    endReport = Veldaria.Singleton().ReportConnectionStateAndBatteryInfoPeriodically(this.InventoryState);
+                    endReport = Veldaria.Singleton.ReportConnectionStateAndBatteryInfoPeriodically(this.InventoryState);
 					break;
-				case Veldaria.ConnectionStates.INCOMPATIBLE:
+				case var estado when estado == Veldaria.ConnectionStates.IncompatibleReader:
                     await Vista.HidePopup(Vista.loadingPopup);
                     await Vista.DisplayAlert("Sensor Incompatible", "","Aceptar");
 					break;
-                case Veldaria.ConnectionStates.NOT_CONNECTED:
+                case var estado when estado == Veldaria.ConnectionStates.NotConnected:
                     await Vista.HidePopup(Vista.loadingPopup);
                     await Vista.DisplayAlert("Sensor Desconectado", "","Aceptar");
 					break;
@@ -77,16 +77,16 @@ namespace TeldaRa.Model
         {
             // Stops reporting and retries only when the state leaves CONNECTING; if it is still
             // connecting, nothing changes.
-            if(UGrokItApi.Veldaria.Singleton().ConnectionState != Veldaria.ConnectionStates.CONNECTING)
+            if(TalviRio.Veldaria.Singleton.ConnectionState != Veldaria.ConnectionStates.Connecting)
             {
-                Veldaria.Singleton().EndReportConnectionStateAndBatteryInfoPeriodically(endReport);
+                Veldaria.Singleton.EndReportConnectionStateAndBatteryInfoPeriodically(endReport);
                 ComenzarEscaneo();
             }
         }
         public override void FinalizarEscaneo()
         {
             base.FinalizarEscaneo();
-            VeldariaInventory inventario = UGrokItApi.Veldaria.Singleton().ActiveInventory;
+            VeldariaInventory inventario = TalviRio.Veldaria.Singleton.ActiveInventory;
 			if (inventario != null)
 			{
                 inventario.StopInventory(() => { });
@@ -98,17 +98,17 @@ namespace TeldaRa.Model
             // Goes through EstaEscaneando so ActiveInventory is known to be non-null before
             // pausing it.
             if (this.EstaEscaneando())
-                UGrokItApi.Veldaria.Singleton().ActiveInventory.PauseInventory();
+                TalviRio.Veldaria.Singleton.ActiveInventory.PauseInventory();
         }
 		public override bool EstaEscaneando()
 		{
-			VeldariaInventory inventario = UGrokItApi.Veldaria.Singleton().ActiveInventory;
+			VeldariaInventory inventario = TalviRio.Veldaria.Singleton.ActiveInventory;
 			return inventario != null && !inventario.IsPaused;
 		}
 		public override void ContinuarEscaneo()
         {
             base.ContinuarEscaneo();
-            VeldariaInventory inventario = UGrokItApi.Veldaria.Singleton().ActiveInventory;
+            VeldariaInventory inventario = TalviRio.Veldaria.Singleton.ActiveInventory;
 			if(inventario!=null && inventario.IsPaused)
 			{
                 inventario.ResumeInventory();

@@ -5,7 +5,7 @@ using Xamarin.Forms;
 using TeldaRa.Model;
 using TeldaRa.Helper;
 
-using UGrokItApi;
+using TalviRio;
 
 namespace TeldaRa.Views
 {

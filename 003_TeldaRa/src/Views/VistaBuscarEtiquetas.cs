@@ -8,7 +8,7 @@ using Xamarin.Forms;
 using DalveNix;
 using Newtonsoft.Json;
 using TeldaRa.Model;
-using UGrokItApi;
+using TalviRio;
 using TeldaRa.Helper;
 
 namespace TeldaRa.Views
@@ -106,7 +106,7 @@ namespace TeldaRa.Views
             TitleBarUseBackgroundBasedOnUiColor = false;
             TitleBarDisplayWaveAnimationWhileScanning = false;
             DisplayDialogIfDisconnected = true;
-            Veldaria.Singleton().SendFirstConnectionAndAutomaticConfigurationReports = true;
+            Veldaria.Singleton.SendFirstConnectionAndAutomaticConfigurationReports = true;
             SoundType = VeldariaRfidConfiguration.SoundTypes.FirstFind;
 
             // vista() assigns buscar, borrarBusqueda, agregarEnVivo and tagList, so it must run
@@ -280,7 +280,7 @@ namespace TeldaRa.Views
 
         protected virtual void BotonIzquierdo_Clicked(object sender, EventArgs e)
         {
-            if (Veldaria.Singleton().ActiveInventory != null)
+            if (Veldaria.Singleton.ActiveInventory != null)
             {
                 SendTags(1);
             }
@@ -292,7 +292,7 @@ namespace TeldaRa.Views
 
         private async void BotonDerecho_Clicked(object sender, EventArgs e)
         {
-            if (Veldaria.Singleton().ActiveInventory != null)
+            if (Veldaria.Singleton.ActiveInventory != null)
             {
                 EndScanning();
             }
@@ -445,7 +445,7 @@ namespace TeldaRa.Views
         {
             countLabel.FontSize = Estilo.TamañoMediano;
             UpdateCount();
-            VeldariaInventory inventory = Veldaria.Singleton().ActiveInventory;
+            VeldariaInventory inventory = Veldaria.Singleton.ActiveInventory;
             if (inventory != null)
             {
                 if (inventory.IsPaused)

@@ -7,7 +7,7 @@ using TeldaRa.Helper;
 using DalveNix;
 using Newtonsoft.Json;
 using TeldaRa.Model;
-using UGrokItApi;
+using TalviRio;
 
 namespace TeldaRa.Views
 {

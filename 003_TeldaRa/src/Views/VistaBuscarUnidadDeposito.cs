@@ -2,7 +2,7 @@ using TeldaRa.Helper;
 using TeldaRa.Model;
 using TeldaRa.VisualElements;
 
-using UGrokItApi;
+using TalviRio;
 
 using System.Collections.Generic;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using UGrokItApi;
+using TalviRio;
 using TeldaRa.Helper;
 using TeldaRa.Model;
 using TeldaRa.VisualElements;

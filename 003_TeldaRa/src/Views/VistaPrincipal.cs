@@ -4,7 +4,7 @@ using Xamarin.Forms;
 using Newtonsoft.Json;
 using TeldaRa.Model;
 using System;
-using UGrokItApi;
+using TalviRio;
 using System.Threading.Tasks;
 using TeldaRa.VisualElements;
 using TeldaRa.Helper;
@@ -262,7 +262,7 @@ namespace TeldaRa.Views
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            if (Veldaria.Singleton().ActiveInventory != null)
+            if (Veldaria.Singleton.ActiveInventory != null)
                 VeldariaUiUtil.StopInventoryWithCompletionShowWaiting(() => {});
             CargarFondo();
 

@@ -1,7 +1,7 @@
 using TeldaRa.VisualElements;
 using DalveNix;
 using Xamarin.Forms;
-using UGrokItApi;
+using TalviRio;
 
 namespace TeldaRa.Views
 {
@@ -33,7 +33,7 @@ namespace TeldaRa.Views
             // Session 0 with toggling turned off so tags keep answering across rounds.
             r.Session = 0;
             r.RoundsWithNoFindsToToggleAB = 0;
-            Veldaria.Singleton().StartInventory(this, r);
+            Veldaria.Singleton.StartInventory(this, r);
         }
 
         public void InventoryDidStart()

@@ -5,7 +5,7 @@ using TeldaRa.Model;
 using TeldaRa.Helper;
 using Xamarin.Forms;
 using DalveNix;
-using UGrokItApi;
+using TalviRio;
 using System.IO;
 
 namespace TeldaRa.Views

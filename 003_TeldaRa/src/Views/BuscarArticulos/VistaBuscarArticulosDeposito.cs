@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Xamarin.Forms;
 using TeldaRa.Model;
-using UGrokItApi;
+using TalviRio;
 using TeldaRa.Helper;
 using TeldaRa.Views.BuscarArticulos;
 
