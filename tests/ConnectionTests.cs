@@ -14,12 +14,15 @@ namespace Tests
 			Reader.Unplug ();
 			Veldaria.CreateSingleton ();
 			var reader = Veldaria.Singleton;
+			reader.OpenConnection ();
+			Reader.WaitUntil (() => reader.ConnectionState == Veldaria.ConnectionStates.NotConnected);
+
 			var reported = new ConcurrentQueue<Veldaria.ConnectionStates> ();
 			var report = reader.ReportConnectionStateAndBatteryInfoPeriodically ((state, operation, batteryValid, external, charging, canScan, batteryWhileScanning, t0, t5, t10, t20, battery, description) => reported.Enqueue (state));
-
-			reader.OpenConnection ();
 			Reader.WaitUntil (() => reported.Count > 0);
+			Thread.Sleep (500);
 			Assert.Same (Veldaria.ConnectionStates.NotConnected, reader.ConnectionState);
+			Assert.All (reported, state => Assert.Same (Veldaria.ConnectionStates.NotConnected, state));
 
 			Reader.PlugIn ("0011000000010010020000AA");
 			Reader.WaitUntil (() => reported.Contains (Veldaria.ConnectionStates.Connected));

@@ -145,6 +145,16 @@ namespace Java.Lang
 		void Run ();
 	}
 
+	/// <summary>A Runnable that runs a managed action.</summary>
+	public sealed class Runnable : Object, IRunnable
+	{
+		readonly Action handler;
+
+		public Runnable (Action handler) { this.handler = handler; }
+
+		public void Run () => handler ();
+	}
+
 	[Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
 	internal class IRunnableInvoker : Object, IRunnable
 	{

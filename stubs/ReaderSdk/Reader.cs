@@ -18,6 +18,8 @@ namespace ReaderSdk
 		static readonly TimeSpan ConnectTime = TimeSpan.FromMilliseconds (300);
 		const int PollMilliseconds = 100, ReportMilliseconds = 1000;
 
+		public const string SdkVersion = "1.0.0";
+
 		static Reader singleton;
 
 		public static void createSingleton ()
@@ -68,8 +70,10 @@ namespace ReaderSdk
 					SetState (ConnectionStates.CONNECTED);
 				break;
 			case ConnectionStates.CONNECTED:
-				if (!plugged)
+				if (!plugged) {
 					SetState (ConnectionStates.NOT_CONNECTED);
+					active?.Stop (InventoryResults.READER_DISCONNECTED, null);
+				}
 				break;
 			}
 		}
@@ -145,7 +149,39 @@ namespace ReaderSdk
 			});
 		}
 
-		OngoingOperations Operation => OngoingOperations.INACTIVE;
+		OngoingOperations Operation => active != null ? OngoingOperations.INVENTORY : OngoingOperations.INACTIVE;
+
+		// ---- inventories: one at a time ----
+
+		Inventory active;
+
+		public Inventory getActiveInventory ()
+		{
+			lock (gate)
+				return active;
+		}
+
+		public Inventory startInventory (object listener, RfidConfiguration configuration)
+		{
+			getActiveInventory ()?.Stop (InventoryResults.FINISHED_OKAY, null);
+			var inventory = new Inventory (this, listener, configuration);
+			bool connected;
+			lock (gate) {
+				active = inventory;
+				connected = state == ConnectionStates.CONNECTED;
+			}
+			inventory.Start ();
+			if (!connected)
+				inventory.Stop (InventoryResults.READER_DISCONNECTED, null);
+			return inventory;
+		}
+
+		internal void Ended (Inventory inventory)
+		{
+			lock (gate)
+				if (active == inventory)
+					active = null;
+		}
 
 		// ---- the activity's lifecycle: the reader is let go while the activity is paused ----
 

@@ -611,7 +611,7 @@ namespace TeldaRa.Views
             return (!(companyCode == configuracion.CodigoDeCliente && objectClass == findObjectClass) || tagRemoved);
         }
 
-        public virtual void InventoryTagFound(VeldariaTag tag, VeldariaDetailedPerReadData[] detailedPerReadData)
+        public virtual void InventoryTagFound(VeldariaTag tag, VeldariaInventory.DetailedPerReadData[] detailedPerReadData)
         {
             EtiquetaEncontrada(tag.Epc.ToString());
         }
@@ -640,7 +640,7 @@ namespace TeldaRa.Views
             }
             UpdateCount();
         }
-        public virtual void InventoryTagSubsequentFinds(VeldariaTag tag, int count, VeldariaDetailedPerReadData[] detailedPerReadData)
+        public virtual void InventoryTagSubsequentFinds(VeldariaTag tag, int count, VeldariaInventory.DetailedPerReadData[] detailedPerReadData)
         {
         }
 

@@ -109,7 +109,7 @@ namespace TeldaRa.Views
             return base.InventoryFilter(epc) || !esNoRetornado;
         }
 
-        public override void InventoryTagFound(VeldariaTag tag, VeldariaDetailedPerReadData[] detailedPerReadData)
+        public override void InventoryTagFound(VeldariaTag tag, VeldariaInventory.DetailedPerReadData[] detailedPerReadData)
         {
             if(Items.TryGetValue(GetKey(tag.Epc.ToString()), out ItemShowroom item))
             {

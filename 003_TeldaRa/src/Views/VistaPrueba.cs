@@ -60,7 +60,7 @@ namespace TeldaRa.Views
         {
         }
 
-        public void InventoryTagFound(VeldariaTag tag, VeldariaDetailedPerReadData[] detailedPerReadData)
+        public void InventoryTagFound(VeldariaTag tag, VeldariaInventory.DetailedPerReadData[] detailedPerReadData)
         {
             // Counts each new tag once; later reads of the same tag arrive through the
             // subsequent-finds callback and are ignored.
@@ -68,7 +68,7 @@ namespace TeldaRa.Views
             cantidad.Text = cant.ToString();
         }
 
-        public void InventoryTagSubsequentFinds(VeldariaTag tag, int count, VeldariaDetailedPerReadData[] detailedPerReadData)
+        public void InventoryTagSubsequentFinds(VeldariaTag tag, int count, VeldariaInventory.DetailedPerReadData[] detailedPerReadData)
         {
         }
     }

@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using TalviRio;
+using Xunit;
+
+namespace Tests
+{
+	public class InventoryTests
+	{
+		/// <summary>An inventory delegate that is no Java object, joined to Java as the pages are.</summary>
+		sealed class Recorder : IVeldariaInventoryDelegate
+		{
+			readonly IVeldariaInventoryDelegateImplementor peer;
+			public readonly ConcurrentQueue<string> Found = new ConcurrentQueue<string> ();
+			public readonly HashSet<string> Rejected = new HashSet<string> ();
+			public VeldariaInventory.InventoryResults Stopped;
+
+			public Recorder () { peer = new IVeldariaInventoryDelegateImplementor (this); }
+			public IntPtr Handle => peer.Handle;
+			public void Dispose () => peer.Dispose ();
+
+			public void InventoryDidStart () { }
+			public void InventoryDidStop (VeldariaInventory.InventoryResults result) => Stopped = result;
+			public bool InventoryFilter (VeldariaEpc epc) => Rejected.Contains (epc.ToString ());
+			public void InventoryTagFound (VeldariaTag tag, VeldariaInventory.DetailedPerReadData [] data) => Found.Enqueue (tag.Epc.ToString ());
+			public void InventoryTagSubsequentFinds (VeldariaTag tag, int count, VeldariaInventory.DetailedPerReadData [] data) { }
+			public void InventoryHistoryInterval () { }
+			public void InventoryTagChanged (VeldariaTag tag, bool firstFind) { }
+		}
+
+		const string Box1 = "001200000001000000000001", Box2 = "001200000001000000000002", Removed = "001200000001000000000003";
+		const string Item = "001100000001001002000001", OtherClient = "002200000001000000000001", Later = "001200000001000000000004";
+
+		static Veldaria Connected (params string [] epcs)
+		{
+			Reader.PlugIn (epcs);
+			Veldaria.CreateSingleton ();
+			var reader = Veldaria.Singleton;
+			reader.OpenConnection ();
+			Reader.WaitUntil (() => reader.ConnectionState == Veldaria.ConnectionStates.Connected);
+			return reader;
+		}
+
+		/// <summary>Configured as the scanner class configures it for the box page (client "001").</summary>
+		static VeldariaRfidConfiguration BoxConfiguration ()
+		{
+			var c = VeldariaRfidConfiguration.ConfigWithInventoryType (VeldariaRfidConfiguration.InventoryTypes.BatterySaving);
+			c.SelectMask = new byte [] { 0x00, 0x12 };
+			c.SelectBank = VeldariaRfidConfiguration.MemoryBank.Epc;
+			c.SelectOffset = 32;
+			c.SelectMaskBitLength = 16;
+			return c;
+		}
+
+		[Fact]
+		public void MaskedInventoryFindsEachAcceptedTagOncePausesResumesAndStops ()
+		{
+			var reader = Connected (Box1, Item, Box2, OtherClient, Removed);
+			var recorder = new Recorder ();
+			recorder.Rejected.Add (Removed);
+			var inventory = reader.StartInventory (recorder, BoxConfiguration ());
+
+			Reader.WaitUntil (() => recorder.Found.Count >= 2);
+			Thread.Sleep (1000);
+			Assert.Equal (new [] { Box1, Box2 }, recorder.Found.OrderBy (x => x));
+
+			inventory.PauseInventory ();
+			Thread.Sleep (400);
+			File.AppendAllLines (Reader.TagsFile, new [] { Later });
+			Thread.Sleep (1000);
+			Assert.True (inventory.IsPaused);
+			Assert.DoesNotContain (Later, recorder.Found);
+
+			inventory.ResumeInventory ();
+			Reader.WaitUntil (() => recorder.Found.Contains (Later));
+
+			bool completed = false;
+			reader.ActiveInventory.StopInventory (() => completed = true);
+			Reader.WaitUntil (() => completed);
+			Assert.Same (VeldariaInventory.InventoryResults.FinishedOkay, recorder.Stopped);
+			Assert.Null (reader.ActiveInventory);
+			Assert.Equal (3, recorder.Found.Count);
+		}
+
+		[Fact]
+		public void UnpluggingStopsTheInventoryAsDisconnectedAndTheSdkShowsTheError ()
+		{
+			var reader = Connected (Box1);
+			var recorder = new Recorder ();
+			reader.StartInventory (recorder, BoxConfiguration ());
+			Reader.WaitUntil (() => recorder.Found.Count == 1);
+
+			Reader.Unplug ();
+			Reader.WaitUntil (() => recorder.Stopped != null);
+			Assert.Same (VeldariaInventory.InventoryResults.ReaderDisconnected, recorder.Stopped);
+			Assert.Null (reader.ActiveInventory);
+
+			VeldariaUiUtil.ShowInventoryError (recorder.Stopped);
+			var dialog = ReaderSdk.Dialogs.Current;
+			Assert.Contains ("disconnected", dialog.Message);
+			dialog.Answer (0);
+			Reader.WaitUntil (() => ReaderSdk.Dialogs.Current == null);
+		}
+
+		[Fact]
+		public void StopWithWaitingStopsTheActiveInventoryThenCompletes ()
+		{
+			var reader = Connected (Box1);
+			var recorder = new Recorder ();
+			reader.StartInventory (recorder, BoxConfiguration ());
+
+			bool completed = false;
+			VeldariaUiUtil.StopInventoryWithCompletionShowWaiting (() => completed = true);
+			Reader.WaitUntil (() => completed);
+			Assert.Null (reader.ActiveInventory);
+			Assert.Same (VeldariaInventory.InventoryResults.FinishedOkay, recorder.Stopped);
+			Assert.Null (ReaderSdk.Dialogs.Current);
+		}
+	}
+}
