@@ -32,7 +32,7 @@ namespace ReaderSdk
 		readonly object gate = new object ();
 		ConnectionStates state = ConnectionStates.NOT_CONNECTED;
 		DateTime connectingSince;
-		bool open, paused;
+		bool open, activityPaused, appInactive;
 		Timer poll, reportTimer;
 		readonly List<object> listeners = new List<object> ();
 		readonly Dictionary<object, object> reports = new Dictionary<object, object> ();
@@ -55,7 +55,7 @@ namespace ReaderSdk
 		/// <summary>Follows the device: plugged in, it connects a moment later; pulled out, it disconnects.</summary>
 		void Poll ()
 		{
-			bool plugged = open && !paused && Device.Plugged;
+			bool plugged = open && !activityPaused && !appInactive && Device.Plugged;
 			switch (state) {
 			case ConnectionStates.NOT_CONNECTED:
 				if (plugged) {
@@ -183,7 +183,18 @@ namespace ReaderSdk
 					active = null;
 		}
 
-		// ---- the activity's lifecycle: the reader is let go while the activity is paused ----
+		// ---- the app's and the activity's lifecycle: the reader is let go while either is in the background ----
+
+		public void appOrServiceIsActive () => Lifecycle (() => appInactive = false);
+		public void appOrServiceIsNotActive () => Lifecycle (() => appInactive = true);
+
+		void Lifecycle (Action change)
+		{
+			lock (gate) {
+				change ();
+				Poll ();
+			}
+		}
 
 		public void activityOnCreate (object activity, bool handleScreenRotation, bool allowRotationOnTablet)
 		{
@@ -192,19 +203,13 @@ namespace ReaderSdk
 
 		public void activityOnResume (object activity)
 		{
-			lock (gate) {
-				Fields ["activity"] = activity;
-				paused = false;
-				Poll ();
-			}
+			Fields ["activity"] = activity;
+			Lifecycle (() => activityPaused = false);
 		}
 
 		public void activityOnPause (object activity)
 		{
-			lock (gate) {
-				paused = true;
-				Poll ();
-			}
+			Lifecycle (() => activityPaused = true);
 		}
 
 		public void activityOnDestroy (object activity)
