@@ -10,7 +10,7 @@ namespace TeldaRa.Helper
 		/// Esta función implementa el clásico try/catch de manera mas corta y limpia.
 		/// </summary>
 		/// <param name="action">Wrapper</param>
-		public static async void TryCreate(IVista vistaActual, Func<System.Threading.Tasks.Task<Page>> action)
+		public static async void TryCreate(this IVista vistaActual, Func<System.Threading.Tasks.Task<Page>> action)
         {
 			try
             {

@@ -9,10 +9,9 @@ namespace TeldaRa.Model
     public class Articulo : Campo
     {
         /// <summary>
-        /// Shared by every article and set once from the EPC layout; Index and Length throw until
-        /// it is set.
+        /// Shared by every article; the login sets Index and Length from the EPC layout.
         /// </summary>
-        public static Parametros Parametros = null;
+        public static Parametros Parametros = new Parametros();
         public string imagen { get; set; }
         public string codigoext { get; set; }
         public string precio { get; set; }

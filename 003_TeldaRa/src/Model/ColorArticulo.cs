@@ -8,7 +8,7 @@ namespace TeldaRa.Model
         /// <summary>
         /// Colour field position in the EPC; must be set before any colour is parsed.
         /// </summary>
-        public static Parametros Parametros = null;
+        public static Parametros Parametros = new Parametros();
 
         public override int Index
         {

@@ -23,7 +23,7 @@ namespace TeldaRa.Model
 		{
 			public List<Deposito> depositos;
 		}
-        public static async Task<Page> MostrarContenido(Page page,Configuracion configuracion, Articulo a, Talle t, ColorArticulo c, string deposito)
+        public static async Task<Page> MostrarContenido(Page page,Configuracion configuracion, Articulo a, Talle t = null, ColorArticulo c = null, string deposito = "")
         {
             string url = configuracion.URLDetallesArticulo.AddParameter("bus_articulo", a.codigo.ToString());
 			if (t != null) url = url.AddParameter("bus_talle", t.codigo.ToString());

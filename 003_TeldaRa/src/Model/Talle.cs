@@ -5,7 +5,7 @@ namespace TeldaRa.Model
 {
     public class Talle : Campo
     {
-		public static Parametros Parametros = null;
+		public static Parametros Parametros = new Parametros();
        
         public override int Index {
             get

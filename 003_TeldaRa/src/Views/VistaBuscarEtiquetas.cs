@@ -236,11 +236,11 @@ namespace TeldaRa.Views
                         Padding = new Thickness(10, 5),
                         Children =
                         {
-                            agregarEnVivo = new Switch
+                            (agregarEnVivo = new Switch
                             {
                                 IsEnabled = true,
                                 IsToggled = false
-                            },
+                            }),
                             new Label
                             {
                                 FontSize = Estilo.TamañoMediano,

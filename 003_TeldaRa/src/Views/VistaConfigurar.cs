@@ -1,6 +1,5 @@
 using System;
 using TeldaRa.Model;
-using TeldaRa.Utilitarios;
 using TeldaRa.VisualElements;
 using UnidadEscritura;
 using Xamarin.Forms;

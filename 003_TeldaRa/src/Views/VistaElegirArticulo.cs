@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using TeldaRa.ControlesForms;
 using TeldaRa.Helper;
 using TeldaRa.Model;
 using TeldaRa.VisualElements;

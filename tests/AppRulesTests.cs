@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Android.Runtime;
+using Java.Interop;
+using TalviRio;
+using TeldaRa;
+using TeldaRa.Helper;
+using TeldaRa.Model;
+using TeldaRa.Views;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+
+namespace Tests
+{
+	public class AppRulesTests
+	{
+		static AppRulesTests ()
+		{
+			App.FilePath = Directory.CreateTempSubdirectory ("stock-app-").FullName;
+		}
+
+		static Datos Catalogue ()
+		{
+			var datos = new Datos ();
+			datos.Articulos.Add (0x1A2B, new Articulo { codigo = 0x1A2B, nombre = "Remera", codigoext = "R-1" });
+			datos.Talles.Add (0x00C, new Talle { codigo = 0x00C, nombre = "M" });
+			datos.Colores.Add (0x0F0, new ColorArticulo { codigo = 0x0F0, nombre = "Rojo" });
+			return datos;
+		}
+
+		/// <summary>The field layout the login sets for the company (VistaLogIn.LogIn).</summary>
+		static void LoggedInAs (string empresa)
+		{
+			App.Configuracion = new Configuracion { cliente_codigo = "1", Empresa = empresa };
+			Talle.Parametros.Index = App.Configuracion.InvertirCampos ? 15 : 12;
+			ColorArticulo.Parametros.Index = App.Configuracion.InvertirCampos ? 12 : 15;
+			Articulo.Parametros.Index = 4;
+			Articulo.Parametros.Length = 8;
+			Talle.Parametros.Length = 3;
+			ColorArticulo.Parametros.Length = 3;
+		}
+
+		[Theory]
+		[InlineData ("acme", "0011" + "00001A2B" + "00C" + "0F0" + "000001")]
+		[InlineData ("demo", "0011" + "00001A2B" + "0F0" + "00C" + "000001")]
+		public void EpcFieldsFollowTheCompanysLayout (string empresa, string epc)
+		{
+			LoggedInAs (empresa);
+			var datos = Catalogue ();
+			var etiqueta = new EtiquetaArticulo (epc, datos);
+			Assert.Equal ("Remera", etiqueta.articulo.nombre);
+			Assert.Equal ("M", etiqueta.talle.nombre);
+			Assert.Equal ("Rojo", etiqueta.color.nombre);
+
+			var item = new ItemDeposito { articulo = "6699", talle = "12", color = "240", stock = "1.000" };
+			item.Llenar (datos);
+			Assert.Equal (epc.Substring (0, 18), item.SubEpc);
+		}
+
+		[Fact]
+		public void MaskGrowsWithSizeAndColourOnlyWhenEachIsSingle ()
+		{
+			LoggedInAs ("acme");
+			var datos = Catalogue ();
+			var articulo = datos.Articulos.Values.Single ();
+			var talles = new Dictionary<int, Talle> (datos.Talles) { { 0x00D, new Talle { codigo = 0x00D } } };
+			Assert.Equal ("001100001A2B", VistaBuscarUnidad.MaskGenerator (false, "001", articulo, talles, datos.Colores));
+			Assert.Equal ("001100001A2B00C", VistaBuscarUnidad.MaskGenerator (false, "001", articulo, datos.Talles, new Dictionary<int, ColorArticulo> (datos.Colores) { { 1, new ColorArticulo () } }));
+			Assert.Equal ("001100001A2B00C0F0", VistaBuscarUnidad.MaskGenerator (false, "001", articulo, datos.Talles, datos.Colores));
+		}
+
+		[Theory]
+		[InlineData ("12.000", 12)]
+		[InlineData ("-3.000", 0)]
+		public void StockTextBecomesTheExpectedCount (string stock, int expected)
+		{
+			LoggedInAs ("acme");
+			var item = new ItemDeposito { articulo = "6699", talle = "12", color = "240", stock = stock };
+			item.Llenar (Catalogue ());
+			Assert.Equal (expected, item.CantidadBuscada);
+		}
+
+		static ItemDeposito Line (int expected, int found) => new ItemDeposito { CantidadBuscada = expected, Etiquetas = Enumerable.Range (0, found).Select (i => "e" + i).ToList () };
+
+		[Fact]
+		public void ArticleColourTellsHowTheCountStands ()
+		{
+			Assert.Equal (Color.Red, new Articulo { Items = new List<ItemDeposito> { Line (0, 1) } }.TextColor);
+			Assert.Equal (Color.Red, new Articulo { Items = new List<ItemDeposito> { Line (1, 2) } }.TextColor);
+			Assert.Equal (Color.Orange, new Articulo { Items = new List<ItemDeposito> { Line (2, 1), Line (1, 2) } }.TextColor);
+			Assert.Equal (Color.Green, new Articulo { Items = new List<ItemDeposito> { Line (2, 2), Line (1, 1) } }.TextColor);
+			Assert.Equal (Color.Black, new Articulo { Items = new List<ItemDeposito> { Line (2, 1) } }.TextColor);
+		}
+
+		static VeldariaEpc Epc (string hex) => Java.Lang.Object.GetObject<VeldariaEpc> (JavaVM.Ref (new ReaderSdk.Epc (hex)), JniHandleOwnership.DoNotTransfer);
+
+		static VistaBuscarCajas BoxPage (bool barcodes)
+		{
+			ConfigFile.Singleton = new ConfigFile { Sesion = 2, VolumenSensor = 20, UsarCodigoDeBarras = barcodes };
+			Veldaria.CreateSingleton ();
+			VistaBuscarCajas page = null;
+			HostActivity.Show (() => new Application { MainPage = new NavigationPage (page = new VistaBuscarCajas (new Configuracion { cliente_codigo = "1", URLConsultas = "http://127.0.0.1:9/ws/" })) });
+			return page;
+		}
+
+		[Fact]
+		public void BoxPageMasksAndFiltersByClientClassAndRemovedTags ()
+		{
+			var page = BoxPage (false);
+			Assert.Equal ("0012", page.GetMask ());
+			Assert.False (page.InventoryFilter (Epc ("001200000001000000000001")));
+			Assert.True (page.InventoryFilter (Epc ("001100000001000000000001")));
+			Assert.True (page.InventoryFilter (Epc ("002200000001000000000001")));
+
+			HostActivity.Ui (() => page.MostrarEtiqueta ("001200000001000000000001"));
+			HostActivity.Ui (() => page.TagTouched (HostActivity.Ui (() => Listed (page))));
+			Reader.WaitUntil (() => Screen.Dialog != null);
+			Screen.Dialog.Answer ("Eliminar");
+			Reader.WaitUntil (() => page.InventoryFilter (Epc ("001200000001000000000001")));
+		}
+
+		static Etiqueta Listed (Page page) => page.Descendants ().OfType<ListView> ().Single ().ItemsSource.Cast<TextCell> ().Select (c => (Etiqueta) c.CommandParameter).Single ();
+
+		[Fact]
+		public void BarcodeScannerHandsTheDecodedCodeToThePage ()
+		{
+			var writer = new ZXing.BarcodeWriterPixelData { Format = ZXing.BarcodeFormat.CODE_128, Options = { Width = 300, Height = 80, Margin = 10 } };
+			var pixels = writer.Write ("001200000001000000000009");
+			var image = Path.Combine (App.FilePath, "camera.bmp");
+			int row = (pixels.Width * 3 + 3) & ~3;
+			using (var f = new BinaryWriter (File.Create (image))) {
+				f.Write ((byte) 'B'); f.Write ((byte) 'M'); f.Write (54 + row * pixels.Height); f.Write (0); f.Write (54);
+				f.Write (40); f.Write (pixels.Width); f.Write (pixels.Height); f.Write ((short) 1); f.Write ((short) 24);
+				f.Write (0); f.Write (row * pixels.Height); f.Write (2835); f.Write (2835); f.Write (0); f.Write (0);
+				for (int y = pixels.Height - 1; y >= 0; y--) {
+					for (int x = 0; x < pixels.Width; x++) {
+						int i = (y * pixels.Width + x) * 4;
+						f.Write (pixels.Pixels [i + 2]); f.Write (pixels.Pixels [i + 1]); f.Write (pixels.Pixels [i]);
+					}
+					f.Write (new byte [row - pixels.Width * 3]);
+				}
+			}
+			Environment.SetEnvironmentVariable ("CAMERA_IMAGE", image);
+
+			var page = BoxPage (true);
+			HostActivity.Ui (() => page.Escaner.ComenzarEscaneo ());
+			Reader.WaitUntil (() => page.FoundTagCount == 1);
+		}
+	}
+}
