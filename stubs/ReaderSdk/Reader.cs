@@ -43,6 +43,12 @@ namespace ReaderSdk
 				return state;
 		}
 
+		public bool isInOpenConnection ()
+		{
+			lock (gate)
+				return open;
+		}
+
 		public void openConnection ()
 		{
 			lock (gate) {

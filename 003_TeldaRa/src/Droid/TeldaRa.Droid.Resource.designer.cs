@@ -5,6 +5,25 @@ namespace TeldaRa.Droid
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
 	public partial class Resource
 	{
+		public partial class Layout
+		{
+			
+			// aapt resource value: 0x7f030000
+			public const int Tabbar = 2130903040;
+			
+			// aapt resource value: 0x7f030001
+			public const int Toolbar = 2130903041;
+			
+			static Layout()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Layout()
+			{
+			}
+		}
+		
 		public class String
 		{
 			// aapt resource value: 0x7f080026
