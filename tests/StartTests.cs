@@ -19,7 +19,6 @@ namespace Tests
 			Assert.Contains ("<Iniciar Sesión>", screen);
 			Assert.True (Veldaria.Singleton.IsInOpenConnection);
 			Reader.WaitUntil (() => Veldaria.Singleton.ConnectionState == Veldaria.ConnectionStates.Connected);
-			phone.Quit ();
 		}
 	}
 }

@@ -144,6 +144,11 @@ namespace Phone
 				if (!string.IsNullOrEmpty (shown))
 					text.AppendLine ($"{pad}(web) {shown}");
 				return;
+			case Image i:
+				var source = (i.Source as FileImageSource)?.File ?? (i.Source as UriImageSource)?.Uri?.ToString ();
+				if (source != null)
+					text.AppendLine ($"{pad}(image {source})");
+				return;
 			case ActivityIndicator a:
 				if (a.IsRunning)
 					text.AppendLine ($"{pad}(…)");

@@ -110,6 +110,8 @@ namespace Xamarin.Forms.Platform.Android
 		internal static void Show (Application application)
 		{
 			shown = application;
+			lock (dialogs)
+				dialogs.Clear ();
 			MessagingCenter.Unsubscribe<Page, AlertArguments> (typeof (Screen), Page.AlertSignalName);
 			MessagingCenter.Unsubscribe<Page, ActionSheetArguments> (typeof (Screen), Page.ActionSheetSignalName);
 			MessagingCenter.Subscribe<Page, AlertArguments> (typeof (Screen), Page.AlertSignalName, (page, a) =>

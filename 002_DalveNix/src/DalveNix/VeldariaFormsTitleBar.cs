@@ -85,6 +85,7 @@ namespace DalveNix
       else
         status.Text = "Not connected";
       wave.IsVisible = scanning && page.TitleBarDisplayWaveAnimationWhileScanning;
+      back.IsVisible = page.Navigation.NavigationStack.Count > 1;
     }
   }
 }
