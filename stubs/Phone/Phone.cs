@@ -204,7 +204,11 @@ namespace Phone
 				Looper.MainLooper.Run (Screen.Back);
 				return true;
 			case "answer":
-				Answer (string.Join (" ", words.Skip (1)));
+				try {
+					Answer (string.Join (" ", words.Skip (1)));
+				} catch (ArgumentException) {
+					Console.WriteLine ("? not a choice: " + command);
+				}
 				return true;
 			}
 			if (words.Length < 2 || !int.TryParse (words [1], out int number) || number < 1 || number > touchable.Count) {
@@ -212,7 +216,11 @@ namespace Phone
 				return true;
 			}
 			var target = touchable [number - 1];
-			Looper.MainLooper.Run (() => Act (words [0].ToLowerInvariant (), target, rest));
+			try {
+				Looper.MainLooper.Run (() => Act (words [0].ToLowerInvariant (), target, rest));
+			} catch (Exception e) {
+				Console.Error.WriteLine ("E/AndroidRuntime: uncaught exception on the main thread: " + e);
+			}
 			return true;
 		}
 
@@ -242,7 +250,7 @@ namespace Phone
 				((IButtonController) b).SendClicked ();
 				break;
 			case ("tap", Row r):
-				r.List.NotifyRowTapped (0, r.List.ItemsSource.Cast<object> ().ToList ().IndexOf (r.Item), r.Cell);
+				r.List.NotifyRowTapped (r.List.ItemsSource.Cast<object> ().ToList ().IndexOf (r.Item), null);
 				break;
 			case ("tap", View view):
 				foreach (var g in view.GestureRecognizers.OfType<TapGestureRecognizer> ())

@@ -50,6 +50,21 @@ namespace Xamarin.Forms.Platform.Android
 		protected override void DisableTimer () => timer?.Dispose ();
 	}
 
+	/// <summary>The application's own storage (Forms keeps its image cache there).</summary>
+	sealed class AppStorage : IIsolatedStorageFile
+	{
+		static readonly string root = Path.Combine (Path.GetTempPath (), "forms-app-storage");
+
+		static string Full (string path) => Path.Combine (root, path);
+
+		public Task CreateDirectoryAsync (string path) => Task.FromResult (Directory.CreateDirectory (Full (path)));
+		public Task<bool> GetDirectoryExistsAsync (string path) => Task.FromResult (Directory.Exists (Full (path)));
+		public Task<bool> GetFileExistsAsync (string path) => Task.FromResult (File.Exists (Full (path)));
+		public Task<DateTimeOffset> GetLastWriteTimeAsync (string path) => Task.FromResult (new DateTimeOffset (File.GetLastWriteTimeUtc (Full (path))));
+		public Task<Stream> OpenFileAsync (string path, FileMode mode, FileAccess access) => OpenFileAsync (path, mode, access, FileShare.Read);
+		public Task<Stream> OpenFileAsync (string path, FileMode mode, FileAccess access, FileShare share) => Task.FromResult<Stream> (new FileStream (Full (path), mode, access, share));
+	}
+
 	sealed class AndroidPlatformServices : IPlatformServices
 	{
 		static readonly HttpClient http = new HttpClient ();
@@ -90,7 +105,7 @@ namespace Xamarin.Forms.Platform.Android
 			return response.IsSuccessStatusCode ? await response.Content.ReadAsStreamAsync () : null;
 		}
 
-		public IIsolatedStorageFile GetUserStoreForApplication () => throw new NotSupportedException ("no isolated storage on this host");
+		public IIsolatedStorageFile GetUserStoreForApplication () => new AppStorage ();
 
 		/// <summary>The phone's browser is not part of the stand-in: the address is logged.</summary>
 		public void OpenUriAction (Uri uri) => Console.WriteLine ("I/Browser: open " + uri);

@@ -63,15 +63,19 @@ namespace Xamarin.Forms.Platform.Android
 		/// <summary>The choices, in order; the answer is one of them.</summary>
 		public IReadOnlyList<string> Choices { get; }
 		readonly Action<string> answer;
+		readonly string cancel;
 
-		internal PendingDialog (Page page, string title, string message, IEnumerable<string> choices, Action<string> answer)
+		internal PendingDialog (Page page, string title, string message, IEnumerable<string> choices, string cancel, Action<string> answer)
 		{
+			this.cancel = cancel;
 			Page = page;
 			Title = title;
 			Message = message;
 			Choices = choices.Where (c => c != null).ToList ();
 			this.answer = answer;
 		}
+
+		internal void Cancel () => answer (cancel);
 
 		public void Answer (string choice)
 		{
@@ -115,9 +119,9 @@ namespace Xamarin.Forms.Platform.Android
 			MessagingCenter.Unsubscribe<Page, AlertArguments> (typeof (Screen), Page.AlertSignalName);
 			MessagingCenter.Unsubscribe<Page, ActionSheetArguments> (typeof (Screen), Page.ActionSheetSignalName);
 			MessagingCenter.Subscribe<Page, AlertArguments> (typeof (Screen), Page.AlertSignalName, (page, a) =>
-				Open (new PendingDialog (page, a.Title, a.Message, new [] { a.Accept, a.Cancel }, c => a.SetResult (c == a.Accept && a.Accept != null))));
+				Open (new PendingDialog (page, a.Title, a.Message, new [] { a.Accept, a.Cancel }, a.Cancel, c => a.SetResult (c == a.Accept && a.Accept != null))));
 			MessagingCenter.Subscribe<Page, ActionSheetArguments> (typeof (Screen), Page.ActionSheetSignalName, (page, a) =>
-				Open (new PendingDialog (page, a.Title, null, a.Buttons.Concat (new [] { a.Destruction, a.Cancel }), c => a.SetResult (c))));
+				Open (new PendingDialog (page, a.Title, null, a.Buttons.Concat (new [] { a.Destruction, a.Cancel }), a.Cancel, c => a.SetResult (c))));
 			application.PropertyChanged += (s, e) => { if (e.PropertyName == nameof (Application.MainPage)) Follow (); };
 			application.ModalPushed += (s, e) => Follow ();
 			application.ModalPopped += (s, e) => Follow ();
@@ -177,6 +181,13 @@ namespace Xamarin.Forms.Platform.Android
 		/// <summary>The user presses Android's back button.</summary>
 		public static void Back ()
 		{
+			var dialog = Dialog;
+			if (dialog != null) {
+				// The back button closes the dialog as its cancel choice does.
+				if (Close (dialog))
+					dialog.Cancel ();
+				return;
+			}
 			var main = shown?.MainPage;
 			if (main != null && !main.SendBackButtonPressed () && main.Navigation.ModalStack.Count > 0)
 				main.Navigation.PopModalAsync ();
