@@ -127,22 +127,7 @@ namespace Tests
 		[Fact]
 		public void BarcodeScannerHandsTheDecodedCodeToThePage ()
 		{
-			var writer = new ZXing.BarcodeWriterPixelData { Format = ZXing.BarcodeFormat.CODE_128, Options = { Width = 300, Height = 80, Margin = 10 } };
-			var pixels = writer.Write ("001200000001000000000009");
-			var image = Path.Combine (App.FilePath, "camera.bmp");
-			int row = (pixels.Width * 3 + 3) & ~3;
-			using (var f = new BinaryWriter (File.Create (image))) {
-				f.Write ((byte) 'B'); f.Write ((byte) 'M'); f.Write (54 + row * pixels.Height); f.Write (0); f.Write (54);
-				f.Write (40); f.Write (pixels.Width); f.Write (pixels.Height); f.Write ((short) 1); f.Write ((short) 24);
-				f.Write (0); f.Write (row * pixels.Height); f.Write (2835); f.Write (2835); f.Write (0); f.Write (0);
-				for (int y = pixels.Height - 1; y >= 0; y--) {
-					for (int x = 0; x < pixels.Width; x++) {
-						int i = (y * pixels.Width + x) * 4;
-						f.Write (pixels.Pixels [i + 2]); f.Write (pixels.Pixels [i + 1]); f.Write (pixels.Pixels [i]);
-					}
-					f.Write (new byte [row - pixels.Width * 3]);
-				}
-			}
+			var image = Barcode.Image ("001200000001000000000009");
 			Environment.SetEnvironmentVariable ("CAMERA_IMAGE", image);
 
 			var page = BoxPage (true);
