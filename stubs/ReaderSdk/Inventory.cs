@@ -37,6 +37,7 @@ namespace ReaderSdk
 		readonly object listener;
 		readonly RfidConfiguration configuration;
 		readonly Dictionary<string, Tag> found = new Dictionary<string, Tag> ();
+		readonly Dictionary<string, Epc> epcs = new Dictionary<string, Epc> ();
 		readonly object gate = new object ();
 		bool paused, stopped;
 		int rounds;
@@ -109,7 +110,8 @@ namespace ReaderSdk
 					again.Add (tag);
 					continue;
 				}
-				var e = new Epc (epc);
+				if (!epcs.TryGetValue (epc, out var e))
+					epcs [epc] = e = new Epc (epc);
 				if ((bool) JavaVM.Call (listener, "inventoryFilter", FilterSignature, e))
 					continue;
 				tag = new Tag (e);
