@@ -21,9 +21,6 @@ namespace Tests
 			});
 		}
 
-		public void Pause () => Looper.MainLooper.Run (OnPause);
-		public void Resume () => Looper.MainLooper.Run (OnResume);
-
 		/// <summary>Runs on the UI thread, as a user's touch does.</summary>
 		public static T Ui<T> (Func<T> f) => Looper.MainLooper.Run (f);
 		public static void Ui (Action a) => Looper.MainLooper.Run (a);

@@ -132,7 +132,7 @@ namespace Phone
 				if (list.Header is View header)
 					Write (text, header, depth, modalPopup);
 				foreach (var (cell, item) in Rows (list))
-					text.AppendLine ($"{pad}{(touch ? Number (new Row (list, item, cell), true) + " " : "")}| {cell?.Text}{(string.IsNullOrEmpty (cell?.Detail) ? "" : "  ·  " + cell.Detail)}");
+					text.AppendLine ($"{pad}{(touch ? Number (new Row (list, item), true) + " " : "")}| {cell?.Text}{(string.IsNullOrEmpty (cell?.Detail) ? "" : "  ·  " + cell.Detail)}");
 				return;
 			case WebView w:
 				var html = (w.Source as HtmlWebViewSource)?.Html;
@@ -166,8 +166,7 @@ namespace Phone
 		{
 			public readonly ListView List;
 			public readonly object Item;
-			public readonly Cell Cell;
-			public Row (ListView list, object item, Cell cell) { List = list; Item = item; Cell = cell; }
+			public Row (ListView list, object item) { List = list; Item = item; }
 		}
 
 		static IEnumerable<(TextCell, object)> Rows (ListView list)

@@ -16,15 +16,12 @@ namespace Xamarin.Forms
 {
 	public static class Forms
 	{
-		public static bool IsInitialized { get; private set; }
-
 		public static void Init (Android.Content.Context activity, Bundle bundle)
 		{
 			Device.PlatformServices = new Platform.Android.AndroidPlatformServices ();
 			Device.Info = new Platform.Android.AndroidDeviceInfo ();
 			Device.SetIdiom (TargetIdiom.Phone);
 			DependencyService.Register<ISystemResourcesProvider, Platform.Android.ResourcesProvider> ();
-			IsInitialized = true;
 		}
 	}
 }
