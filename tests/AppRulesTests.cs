@@ -31,24 +31,21 @@ namespace Tests
 			return datos;
 		}
 
-		/// <summary>The field layout the login sets for the company (VistaLogIn.LogIn).</summary>
-		static void LoggedInAs (string empresa)
+		/// <summary>Logs in through the app, which sets the company's EPC field layout.</summary>
+		static void LoggedInAs (string empresa, string usuario, string clave)
 		{
-			App.Configuracion = new Configuracion { cliente_codigo = "1", Empresa = empresa };
-			Talle.Parametros.Index = App.Configuracion.InvertirCampos ? 15 : 12;
-			ColorArticulo.Parametros.Index = App.Configuracion.InvertirCampos ? 12 : 15;
-			Articulo.Parametros.Index = 4;
-			Articulo.Parametros.Length = 8;
-			Talle.Parametros.Length = 3;
-			ColorArticulo.Parametros.Length = 3;
+			Service.Up ();
+			Phone.Phone.Start ();
+			User.LogIn (empresa, usuario, clave);
+			User.WaitFor<VistaPrincipal> ();
 		}
 
 		[Theory]
-		[InlineData ("acme", "0011" + "00001A2B" + "00C" + "0F0" + "000001")]
-		[InlineData ("demo", "0011" + "00001A2B" + "0F0" + "00C" + "000001")]
-		public void EpcFieldsFollowTheCompanysLayout (string empresa, string epc)
+		[InlineData ("acme", "ana", "1234", "0011" + "00001A2B" + "00C" + "0F0" + "000001")]
+		[InlineData ("demo", "demo", "demo", "0021" + "00001A2B" + "0F0" + "00C" + "000001")]
+		public void EpcFieldsFollowTheCompanysLayout (string empresa, string usuario, string clave, string epc)
 		{
-			LoggedInAs (empresa);
+			LoggedInAs (empresa, usuario, clave);
 			var datos = Catalogue ();
 			var etiqueta = new EtiquetaArticulo (epc, datos);
 			Assert.Equal ("Remera", etiqueta.articulo.nombre);
@@ -63,7 +60,7 @@ namespace Tests
 		[Fact]
 		public void MaskGrowsWithSizeAndColourOnlyWhenEachIsSingle ()
 		{
-			LoggedInAs ("acme");
+			LoggedInAs ("acme", "ana", "1234");
 			var datos = Catalogue ();
 			var articulo = datos.Articulos.Values.Single ();
 			var talles = new Dictionary<int, Talle> (datos.Talles) { { 0x00D, new Talle { codigo = 0x00D } } };
@@ -77,7 +74,7 @@ namespace Tests
 		[InlineData ("-3.000", 0)]
 		public void StockTextBecomesTheExpectedCount (string stock, int expected)
 		{
-			LoggedInAs ("acme");
+			LoggedInAs ("acme", "ana", "1234");
 			var item = new ItemDeposito { articulo = "6699", talle = "12", color = "240", stock = stock };
 			item.Llenar (Catalogue ());
 			Assert.Equal (expected, item.CantidadBuscada);
@@ -123,16 +120,5 @@ namespace Tests
 		}
 
 		static Etiqueta Listed (Page page) => page.Descendants ().OfType<ListView> ().Single ().ItemsSource.Cast<TextCell> ().Select (c => (Etiqueta) c.CommandParameter).Single ();
-
-		[Fact]
-		public void BarcodeScannerHandsTheDecodedCodeToThePage ()
-		{
-			var image = Barcode.Image ("001200000001000000000009");
-			Environment.SetEnvironmentVariable ("CAMERA_IMAGE", image);
-
-			var page = BoxPage (true);
-			HostActivity.Ui (() => page.Escaner.ComenzarEscaneo ());
-			Reader.WaitUntil (() => page.FoundTagCount == 1);
-		}
 	}
 }

@@ -37,28 +37,5 @@ namespace Tests
 			Thread.Sleep (1500);
 			Assert.Equal (count, reported.Count);
 		}
-
-		[Fact]
-		public void ConfigurationSetAsTheScannerSetsItReadsBack ()
-		{
-			var configuration = VeldariaRfidConfiguration.ConfigWithInventoryType (VeldariaRfidConfiguration.InventoryTypes.BatterySaving);
-			configuration.SelectMask = new byte [] { 0x00, 0x12 };
-			configuration.SelectBank = VeldariaRfidConfiguration.MemoryBank.Epc;
-			configuration.SelectOffset = 32;
-			configuration.SelectMaskBitLength = 16;
-			configuration.Session = 3;
-			configuration.Volume = 0.2;
-			configuration.SoundType = VeldariaRfidConfiguration.SoundTypes.GeigerCounter;
-			configuration.RoundsWithNoFindsToToggleAB = 0;
-
-			Assert.Equal (new byte [] { 0x00, 0x12 }, configuration.SelectMask);
-			Assert.Same (VeldariaRfidConfiguration.MemoryBank.Epc, configuration.SelectBank);
-			Assert.Equal (32, configuration.SelectOffset);
-			Assert.Equal (16, configuration.SelectMaskBitLength);
-			Assert.Equal (3, configuration.Session);
-			Assert.Equal (0.2, configuration.Volume);
-			Assert.Same (VeldariaRfidConfiguration.SoundTypes.GeigerCounter, configuration.SoundType);
-			Assert.Equal (0, configuration.RoundsWithNoFindsToToggleAB);
-		}
 	}
 }

@@ -25,6 +25,9 @@ namespace Tests
 		public static T Ui<T> (Func<T> f) => Looper.MainLooper.Run (f);
 		public static void Ui (Action a) => Looper.MainLooper.Run (a);
 
+		/// <summary>The reader's status as the page's title bar shows it: its last label.</summary>
+		public static string Status (DalveNix.VeldariaFormsContentPage page) => Ui (() => page.FormsTitleBar.Children.OfType<Label> ().Last ().Text ?? "");
+
 		/// <summary>The user taps the button with this text among the element's descendants.</summary>
 		public static void Tap (Element root, string text) => Ui (() => {
 			var button = root.Descendants ().OfType<Button> ().First (b => b.Text == text);

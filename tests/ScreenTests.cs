@@ -207,7 +207,7 @@ namespace Tests
 
 			Reader.Unplug ();
 			Reader.WaitUntil (() => HostActivity.Ui (() => page.CurrentPopup) != null);
-			Assert.Equal ("Not connected", HostActivity.Ui (() => page.FormsTitleBar.StatusText));
+			Assert.Equal ("Not connected", HostActivity.Status (page));
 			HostActivity.Tap (page.CurrentPopup, "Cancel");
 			Reader.WaitUntil (() => HostActivity.Ui (() => page._clear && page.CurrentPopup == null));
 			Assert.Null (Veldaria.Singleton.ActiveInventory);

@@ -20,7 +20,7 @@ namespace Tests
 			ReaderPage page = null;
 			HostActivity.Show (() => new VeldariaFormsApplication { MainPage = new NavigationPage (page = new ReaderPage { DisplayDialogIfDisconnected = true }) });
 			HostActivity.Ui (() => Veldaria.Singleton.OpenConnection ());
-			Reader.WaitUntil (() => HostActivity.Ui (() => page.FormsTitleBar.StatusText ?? "").StartsWith ("Connected"));
+			Reader.WaitUntil (() => HostActivity.Status (page).StartsWith ("Connected"));
 			return page;
 		}
 
@@ -58,9 +58,9 @@ namespace Tests
 		public void TitleBarFollowsTheConnection ()
 		{
 			var page = ShownWithReader ();
-			Assert.StartsWith ("Connected 100%", HostActivity.Ui (() => page.FormsTitleBar.StatusText));
+			Assert.StartsWith ("Connected 100%", HostActivity.Status (page));
 			Reader.Unplug ();
-			Reader.WaitUntil (() => HostActivity.Ui (() => page.FormsTitleBar.StatusText) == "Not connected");
+			Reader.WaitUntil (() => HostActivity.Status (page) == "Not connected");
 		}
 
 		[Fact]

@@ -19,8 +19,6 @@ namespace DalveNix
 
     public static void AppOnCreate(bool handleScreenRotation, bool allowRotationOnTablet)
     {
-      if (Veldaria.Singleton == null)
-        throw new InvalidOperationException("Veldaria.CreateSingleton must be called before VeldariaForms.AppOnCreate");
       HandleScreenRotation = handleScreenRotation;
       AllowRotationOnTablet = allowRotationOnTablet;
     }

@@ -58,9 +58,6 @@ namespace DalveNix
       set { textColorOnThemeColor = value; Refresh(); }
     }
 
-    public string StatusText => status.Text;
-    public bool WaveIsShown => wave.IsVisible;
-
     internal void Refresh()
     {
       BackgroundColor = page.TitleBarUseBackgroundBasedOnUiColor ? page.ThemeColor : themeColor;
