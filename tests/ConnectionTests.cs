@@ -37,5 +37,28 @@ namespace Tests
 			Thread.Sleep (1500);
 			Assert.Equal (count, reported.Count);
 		}
+
+		/// <summary>An activity of the caller's own, on the reader SDK's activity.</summary>
+		class ReaderActivity : VeldariaActivity
+		{
+			public override bool VeldariaShouldHandleRotation () => true;
+		}
+
+		[Fact]
+		public void AReaderActivityBringsTheReaderAndItsConnectionFollowsTheActivity ()
+		{
+			Reader.PlugIn ("0011000000010010020000AA");
+			var activity = HostActivity.Ui (() => new ReaderActivity ());
+			var reader = activity.Veldaria;
+			Assert.Same (Veldaria.Singleton, reader);
+			reader.OpenConnection ();
+			HostActivity.Ui (activity.OnResume);
+			Reader.WaitUntil (() => reader.ConnectionState == Veldaria.ConnectionStates.Connected);
+			HostActivity.Ui (activity.OnPause);
+			Reader.WaitUntil (() => reader.ConnectionState == Veldaria.ConnectionStates.NotConnected);
+			HostActivity.Ui (activity.OnResume);
+			Reader.WaitUntil (() => reader.ConnectionState == Veldaria.ConnectionStates.Connected);
+			HostActivity.Ui (activity.OnDestroy);
+		}
 	}
 }

@@ -16,6 +16,7 @@ namespace Tests
 		{
 			readonly IVeldariaInventoryDelegateImplementor peer;
 			public readonly ConcurrentQueue<string> Found = new ConcurrentQueue<string> ();
+			public readonly ConcurrentDictionary<string, VeldariaTag> Tags = new ConcurrentDictionary<string, VeldariaTag> ();
 			public readonly HashSet<string> Rejected = new HashSet<string> ();
 			public VeldariaInventory.InventoryResults Stopped;
 
@@ -26,7 +27,11 @@ namespace Tests
 			public void InventoryDidStart () { }
 			public void InventoryDidStop (VeldariaInventory.InventoryResults result) => Stopped = result;
 			public bool InventoryFilter (VeldariaEpc epc) => Rejected.Contains (epc.ToString ());
-			public void InventoryTagFound (VeldariaTag tag, VeldariaInventory.DetailedPerReadData [] data) => Found.Enqueue (tag.Epc.ToString ());
+			public void InventoryTagFound (VeldariaTag tag, VeldariaInventory.DetailedPerReadData [] data)
+			{
+				Tags [tag.Epc.ToString ()] = tag;
+				Found.Enqueue (tag.Epc.ToString ());
+			}
 			public void InventoryTagSubsequentFinds (VeldariaTag tag, int count, VeldariaInventory.DetailedPerReadData [] data) { }
 			public void InventoryHistoryInterval () { }
 			public void InventoryTagChanged (VeldariaTag tag, bool firstFind) { }
@@ -84,6 +89,75 @@ namespace Tests
 			Assert.Same (VeldariaInventory.InventoryResults.FinishedOkay, recorder.Stopped);
 			Assert.Null (reader.ActiveInventory);
 			Assert.Equal (3, recorder.Found.Count);
+		}
+
+		[Fact]
+		public void InventoryForOneEpcFindsOnlyThatTagAndGivesItBack ()
+		{
+			var reader = Connected (Box1, Box2, Item);
+			var all = new Recorder ();
+			var inventory = reader.StartInventory (all, VeldariaRfidConfiguration.ConfigWithInventoryType (VeldariaRfidConfiguration.InventoryTypes.InventoryDistance));
+			Reader.WaitUntil (() => all.Found.Count == 3);
+			inventory.StopInventory ();
+
+			var one = new Recorder ();
+			inventory = reader.StartInventory (one, VeldariaRfidConfiguration.ConfigWithInventoryType (VeldariaRfidConfiguration.InventoryTypes.InventoryDistance), all.Tags [Box2].Epc);
+			Reader.WaitUntil (() => one.Found.Count == 1);
+			Thread.Sleep (500);
+			Assert.Equal (new [] { Box2 }, one.Found);
+			Assert.Same (one.Tags [Box2], inventory.GetTagByEpc (all.Tags [Box2].Epc));
+			Assert.Null (inventory.GetTagByEpc (all.Tags [Box1].Epc));
+			inventory.StopInventory ();
+		}
+
+		/// <summary>A builder of the caller's own that starts from the inventory distance type's defaults.</summary>
+		class DistanceBuilder : VeldariaRfidConfiguration.Builder
+		{
+			public DistanceBuilder () : base ((int) VeldariaRfidConfiguration.InventoryTypes.InventoryDistance) { }
+		}
+
+		[Fact]
+		public void ConfigurationBuiltWithASelectMaskFindsOnlyTheTagsTheMaskMatches ()
+		{
+			var reader = Connected (Box1, Item, Box2, OtherClient);
+			var builder = new DistanceBuilder ();
+			Assert.Same (builder, builder.WithSelectMask (new byte [] { 0x00, 0x12 }).WithSelectBank (VeldariaRfidConfiguration.MemoryBank.Epc)
+				.WithSelectOffset (32).WithSelectMaskBitLength (16).WithSession (1));
+			var recorder = new Recorder ();
+			var inventory = reader.StartInventory (recorder, builder.Build ());
+			Reader.WaitUntil (() => recorder.Found.Count == 2);
+			Thread.Sleep (500);
+			Assert.Equal (new [] { Box1, Box2 }, recorder.Found.OrderBy (x => x));
+			Assert.Equal (1, inventory.RfidConfiguration.Session);
+			inventory.StopInventory ();
+		}
+
+		class BatteryCompletion : Java.Lang.Object, VeldariaInventory.IGetBatteryInfoCompletion
+		{
+			public Veldaria.BatteryInfo Info;
+			public bool OnUiThread;
+			public void Exec (Veldaria.BatteryInfo info)
+			{
+				OnUiThread = Android.OS.Looper.MainLooper.IsCurrentThread;
+				Info = info;
+			}
+		}
+
+		[Fact]
+		public void BatteryInfoCompletesWithTheBatteryThePeriodicReportGives ()
+		{
+			var reader = Connected (Box1);
+			int reported = -1;
+			var report = reader.ReportConnectionStateAndBatteryInfoPeriodically ((state, operation, valid, external, charging, canScan, whileScanning, t0, t5, t10, t20, battery, description) => reported = battery);
+			var inventory = reader.StartInventory (new Recorder (), BoxConfiguration ());
+			var completion = new BatteryCompletion ();
+			inventory.GetBatteryInfo (completion);
+			Reader.WaitUntil (() => completion.Info != null && reported >= 0);
+			reader.EndReportConnectionStateAndBatteryInfoPeriodically (report);
+			Assert.True (completion.OnUiThread);
+			Assert.Equal (reported, completion.Info.PercentRemaining);
+			Assert.True (completion.Info.CanScan);
+			inventory.StopInventory ();
 		}
 
 		[Fact]

@@ -177,17 +177,23 @@ namespace Android.Runtime
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => JavaVM.Ref (Call (jobject, jmethod, null));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.Ref (Call (jobject, jmethod, parms));
 
-		// A nonvirtual call reaches the Java class's own method; the Java side has one implementation per object.
-		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Call (jobject, jmethod, null);
-		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms);
-		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (bool) Call (jobject, jmethod, null);
-		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms);
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Convert.ToInt32 (Call (jobject, jmethod, null));
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Convert.ToInt32 (Call (jobject, jmethod, parms));
-		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Convert.ToDouble (Call (jobject, jmethod, null));
-		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Convert.ToDouble (Call (jobject, jmethod, parms));
-		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => JavaVM.Ref (Call (jobject, jmethod, null));
-		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.Ref (Call (jobject, jmethod, parms));
+		// A nonvirtual call runs the Java class's own method, not a managed override.
+		static object CallNonvirtual (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* args)
+		{
+			var (name, sig) = Member (jmethod);
+			return JavaVM.CallNonvirtual (JavaVM.Deref (jobject), (JavaClass) JavaVM.Deref (jclass), name, sig, Args (sig, args));
+		}
+
+		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtual (jobject, jclass, jmethod, null);
+		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual (jobject, jclass, jmethod, parms);
+		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (bool) CallNonvirtual (jobject, jclass, jmethod, null);
+		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool) CallNonvirtual (jobject, jclass, jmethod, parms);
+		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Convert.ToInt32 (CallNonvirtual (jobject, jclass, jmethod, null));
+		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Convert.ToInt32 (CallNonvirtual (jobject, jclass, jmethod, parms));
+		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Convert.ToDouble (CallNonvirtual (jobject, jclass, jmethod, null));
+		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Convert.ToDouble (CallNonvirtual (jobject, jclass, jmethod, parms));
+		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => JavaVM.Ref (CallNonvirtual (jobject, jclass, jmethod, null));
+		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.Ref (CallNonvirtual (jobject, jclass, jmethod, parms));
 
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) => CallStatic (jclass, jmethod, null);
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, parms);
@@ -224,9 +230,9 @@ namespace Android.Runtime
 		}
 
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue [] constructorParameters)
-			=> Create (JavaVM.PeerClass (type), jniCtorSignature, Args (jniCtorSignature, constructorParameters));
+			=> JavaVM.Ref (JavaVM.NewPeer (type, jniCtorSignature, Args (jniCtorSignature, constructorParameters)));
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters)
-			=> Create (JavaVM.PeerClass (type), jniCtorSignature, Args (jniCtorSignature, constructorParameters));
+			=> JavaVM.Ref (JavaVM.NewPeer (type, jniCtorSignature, Args (jniCtorSignature, constructorParameters)));
 		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] constructorParameters)
 			=> Create (JavaVM.FindClass (jniClassName), jniCtorSignature, Args (jniCtorSignature, constructorParameters));
 		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, JValue* constructorParameters)

@@ -36,17 +36,24 @@ namespace Java.Interop
 	{
 		public JavaClass Class { get; }
 		public Java.Lang.Object Managed { get; internal set; }
+		/// <summary>For a managed subclass of a Java class: the object of that Java class it extends.</summary>
+		public object Super { get; internal set; }
 		internal ManagedPeer (JavaClass cls) { Class = cls; }
 		public override string ToString () => Class + "@" + System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode (this).ToString ("x");
 	}
 
 	/// <summary>
-	/// A Java object whose data-only members share one mechanism: its fields by name, read and
-	/// written by getX/isX, setX and the builder's withX (which returns the object).
+	/// A Java object whose data-only members share one mechanism: its fields by name, read by
+	/// getX/isX/wantsX and written by setX and the builder's withX (which returns the object).
 	/// </summary>
 	public class JavaObject
 	{
 		public readonly Dictionary<string, object> Fields = new Dictionary<string, object> ();
+
+		/// <summary>This object as Java code sees it: the peer of the managed subclass that extends it, or itself.</summary>
+		public object Self { get; internal set; }
+
+		public JavaObject () { Self = this; }
 
 		public T Get<T> (string field) => Fields.TryGetValue (field, out var v) && v != null ? (T) v : default (T);
 	}
@@ -179,7 +186,7 @@ namespace Java.Interop
 			if (cls.Name == "java/lang/Object")
 				return true;
 			if (o is ManagedPeer p)
-				return p.Class == cls || RegisteredNames (p.Managed.GetType ()).Contains (cls.Name);
+				return p.Class == cls || RegisteredNames (p.Managed.GetType ()).Contains (cls.Name) || p.Super != null && IsInstanceOf (p.Super, cls);
 			if (cls.Implementation != null)
 				return cls.Implementation.IsInstanceOfType (o);
 			return ClassOf (o) == cls;
@@ -212,6 +219,23 @@ namespace Java.Interop
 			return ctor.Invoke (Arguments (ctor, args));
 		}
 
+		/// <summary>
+		/// The Java object of a managed subclass: its peer, holding an object of the nearest Java
+		/// class it extends that the Java side implements, made with the constructor's arguments.
+		/// </summary>
+		public static ManagedPeer NewPeer (Type type, string signature, object [] args)
+		{
+			var peer = new ManagedPeer (PeerClass (type));
+			var super = Ancestors (type.BaseType).Select (t => t.GetCustomAttribute<RegisterAttribute> (false)).Where (r => r != null)
+				.Select (r => FindClass (r.Name)).FirstOrDefault (c => c.Implementation != null && c.Implementation != typeof (object));
+			if (super != null) {
+				peer.Super = New (super, signature, args);
+				if (peer.Super is JavaObject data)
+					data.Self = peer;
+			}
+			return peer;
+		}
+
 		/// <summary>The peer class of a managed type: its Register name, or a name made from it.</summary>
 		public static JavaClass PeerClass (Type t)
 		{
@@ -229,6 +253,15 @@ namespace Java.Interop
 			if (target is ManagedPeer peer)
 				return CallManaged (peer, name, signature, args);
 			return Invoke (target.GetType (), target, name, signature, args);
+		}
+
+		/// <summary>Calls the method of this Java class itself, as a subclass's base call does.</summary>
+		public static object CallNonvirtual (object target, JavaClass cls, string name, string signature, params object [] args)
+		{
+			if (target is ManagedPeer peer)
+				target = peer.Super ?? throw new MissingMethodException ("java.lang.NoSuchMethodError: " + cls + "." + name + signature);
+			var type = cls.Implementation != null && cls.Implementation != typeof (object) ? cls.Implementation : target.GetType ();
+			return Invoke (type, target, name, signature, args);
 		}
 
 		public static object CallStatic (JavaClass cls, string name, string signature, params object [] args)
@@ -277,7 +310,7 @@ namespace Java.Interop
 		{
 			result = null;
 			string field;
-			if (args.Length == 0 && (field = Field (name, "get") ?? Field (name, "is")) != null) {
+			if (args.Length == 0 && (field = Field (name, "get") ?? Field (name, "is") ?? Field (name, "wants")) != null) {
 				result = data.Fields.TryGetValue (field, out var v) ? v : Signature.Default (Signature.Return (signature));
 				return true;
 			}
@@ -287,7 +320,7 @@ namespace Java.Interop
 			}
 			if (args.Length == 1 && (field = Field (name, "with")) != null) {
 				data.Fields [field] = args [0];
-				result = data;
+				result = data.Self;
 				return true;
 			}
 			return false;
@@ -304,6 +337,8 @@ namespace Java.Interop
 		static object CallManaged (ManagedPeer peer, string name, string signature, object [] args)
 		{
 			var handler = Connector (peer.Managed.GetType (), name, signature);
+			if (handler == null && peer.Super != null)
+				return Invoke (peer.Super.GetType (), peer.Super, name, signature, args);
 			if (handler == null) {
 				switch (name) {
 				case "toString": return peer.ToString ();
@@ -354,6 +389,8 @@ namespace Java.Interop
 
 		public static object GetField (object target, string name, string signature)
 		{
+			if (target is ManagedPeer peer && peer.Super != null)
+				target = peer.Super;
 			if (target is JavaObject data && data.Fields.TryGetValue (name, out var v))
 				return v;
 			var member = Member (target.GetType (), name, BindingFlags.Instance);
@@ -366,6 +403,8 @@ namespace Java.Interop
 
 		public static void SetField (object target, string name, object value)
 		{
+			if (target is ManagedPeer peer && peer.Super != null)
+				target = peer.Super;
 			var member = Member (target.GetType (), name, BindingFlags.Instance);
 			if (member != null)
 				member.Set (target, value);
@@ -408,7 +447,7 @@ namespace Java.Interop
 			var fitting = candidates.Where (m => m.GetParameters ().Length == parameters.Length).ToList ();
 			if (fitting.Count <= 1)
 				return fitting.FirstOrDefault ();
-			return fitting.FirstOrDefault (m => m.GetParameters ().Select (p => Signature.Of (p.ParameterType)).Zip (parameters, (a, b) => a == b || a == 'L').All (x => x))
+			return fitting.FirstOrDefault (m => m.GetParameters ().Select (p => Signature.Of (p.ParameterType)).Zip (parameters, (a, b) => a == b || a == 'L' && b == '[').All (x => x))
 				?? fitting [0];
 		}
 

@@ -1,6 +1,7 @@
 // Stand-in for the reader device: the tags in its range are the lines (24 hex digits, one EPC each)
 // of the text file named by the READER_TAGS_FILE setting, read again every time. With the setting
-// unset or the file missing, the reader is unplugged.
+// unset or the file missing, the reader is unplugged. Each tag keeps its memory (Tag.cs) for as long
+// as the program runs, so a tag that was given a new EPC is found under it.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -12,22 +13,35 @@ namespace ReaderSdk
 	{
 		public const string TagsFileSetting = "READER_TAGS_FILE";
 
+		// The reader's own values.
+		public const int SerialNumber = 10452, HardwareRevision = 3, ProtocolVersion = 2;
+		public const string Description = "Handheld RFID reader", HardwareModel = "RR-1";
+		public const double MaxPower = 30.0, BatteryVoltage = 4.1;
+		public const int MaxSensitivity = 100, MaxTonesInSound = 8, NumVolumeLevels = 4, BatteryMinutesRemaining = 480;
+		public const int Frequency = 915250;
+		public const double Rssi = -48.0;
+
 		static string TagsFile => Environment.GetEnvironmentVariable (TagsFileSetting);
 
 		public static bool Plugged => !string.IsNullOrEmpty (TagsFile) && File.Exists (TagsFile);
 
-		/// <summary>The EPCs in range now, upper-case hex; none when unplugged.</summary>
-		public static List<string> TagsInRange ()
+		static readonly Dictionary<string, TagMemory> memories = new Dictionary<string, TagMemory> ();
+
+		/// <summary>The tags in range now, by the line that names each; none when unplugged.</summary>
+		public static List<TagMemory> InRange ()
 		{
+			List<string> lines;
 			try {
-				return File.ReadAllLines (TagsFile)
+				lines = File.ReadAllLines (TagsFile)
 					.Select (l => l.Trim ().ToUpperInvariant ())
 					.Where (l => l.Length == 24 && l.All (Uri.IsHexDigit))
 					.Distinct ()
 					.ToList ();
 			} catch (Exception) {
-				return new List<string> ();
+				return new List<TagMemory> ();
 			}
+			lock (memories)
+				return lines.Select (l => memories.TryGetValue (l, out var m) ? m : memories [l] = new TagMemory (l)).ToList ();
 		}
 	}
 }

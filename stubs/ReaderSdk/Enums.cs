@@ -18,4 +18,10 @@ namespace ReaderSdk
 
 	[JavaClass ("com/dratanex/api/VeldariaInventory$InventoryResults")]
 	public enum InventoryResults { UNDEFINED, FINISHED_OKAY, READER_DISCONNECTED }
+
+	[JavaClass ("com/dratanex/api/VeldariaRfidConfiguration$SingleFindRampPowerModes")]
+	public enum SingleFindRampPowerModes { NoRamp, Slow, Medium, Fast }
+
+	[JavaClass ("com/dratanex/api/Veldaria$ReaderHardwareTypes")]
+	public enum ReaderHardwareTypes { UNKNOWN, GROKKER, PROTOTYPE_ARNIE, PROTOTYPE_MICROREADER, PROTOTYPE_ROGER, PROTOTYPE_SILABS_BOARD }
 }

@@ -1,7 +1,8 @@
 // Stand-in for the reader SDK's com/dratanex/api/VeldariaInventory, VeldariaTag and VeldariaEpc: an
-// inventory runs rounds on a timer over the tags in the device's range (Device.cs). A tag is seen when
-// it matches the configuration's select mask; the delegate's inventoryFilter then decides. A first find
-// goes to inventoryTagFound, later rounds to inventoryTagSubsequentFinds, all on the UI thread.
+// inventory runs rounds on a timer over the tags in the device's range (Device.cs), or over those of
+// its EPC list (or all but those). A tag is seen when it matches the configuration's select mask; the
+// delegate's inventoryFilter then decides. A first find goes to inventoryTagFound, later rounds to
+// inventoryTagSubsequentFinds, all on the UI thread, with detailed per-read data when it is wanted.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,6 +26,11 @@ namespace ReaderSdk
 		public Tag (Epc epc) { Fields ["epc"] = epc; }
 	}
 
+	[JavaClass ("com/dratanex/api/VeldariaInventory$DetailedPerReadData")]
+	public class DetailedPerReadData : JavaObject
+	{
+	}
+
 	[JavaClass ("com/dratanex/api/VeldariaInventory")]
 	public class Inventory : JavaObject
 	{
@@ -34,30 +40,45 @@ namespace ReaderSdk
 		const string StopSignature = "(Lcom/dratanex/api/VeldariaInventory$InventoryResults;)V";
 
 		readonly Reader reader;
-		readonly object listener;
-		readonly RfidConfiguration configuration;
+		readonly HashSet<string> epcList;
+		readonly bool ignoring;
 		readonly Dictionary<string, Tag> found = new Dictionary<string, Tag> ();
 		readonly Dictionary<string, Epc> epcs = new Dictionary<string, Epc> ();
 		readonly object gate = new object ();
+		object listener;
+		RfidConfiguration configuration;
 		bool paused, stopped;
 		int rounds;
 		Timer timer;
 
-		internal Inventory (Reader reader, object listener, RfidConfiguration configuration)
+		/// <summary>With a list of EPCs, only those are found, or, when ignoring, never those.</summary>
+		internal Inventory (Reader reader, object listener, RfidConfiguration configuration, HashSet<string> epcList, bool ignoring)
 		{
 			this.reader = reader;
-			this.listener = listener;
-			this.configuration = configuration;
-			Fields ["delegate"] = listener;
-			Fields ["rfidConfiguration"] = configuration;
+			this.epcList = epcList;
+			this.ignoring = ignoring;
 			Fields ["startTime"] = DateTime.Now;
+			Use (listener, configuration);
+		}
+
+		void Use (object listener, RfidConfiguration configuration)
+		{
+			lock (gate) {
+				this.listener = Fields ["delegate"] = listener ?? this.listener;
+				this.configuration = configuration ?? this.configuration;
+				Fields ["rfidConfiguration"] = this.configuration;
+				int interval = 1000 / Math.Max (1, this.configuration.Get<int> ("maxRoundsPerSecond"));
+				timer?.Change (interval, interval);
+			}
 		}
 
 		internal void Start ()
 		{
 			Looper.MainLooper.Post (() => JavaVM.Call (listener, "inventoryDidStart", "()V"));
+			reader.InventoryStateChanged ();
 			int interval = 1000 / Math.Max (1, configuration.Get<int> ("maxRoundsPerSecond"));
-			timer = new Timer (_ => Round (), null, interval, interval);
+			lock (gate)
+				timer = new Timer (_ => Round (), null, interval, interval);
 		}
 
 		public bool isPaused () { lock (gate) return paused; }
@@ -65,8 +86,51 @@ namespace ReaderSdk
 		public int getNumInventoryRounds () { lock (gate) return rounds; }
 		public List<object> getTags () { lock (gate) return found.Values.Cast<object> ().ToList (); }
 
+		/// <summary>The tag once found, else null.</summary>
+		public Tag getTagByEpc (Epc epc)
+		{
+			lock (gate)
+				return found.TryGetValue (epc.toString (), out var tag) ? tag : null;
+		}
+
 		public void pauseInventory () { lock (gate) paused = true; }
 		public void resumeInventory () { lock (gate) paused = false; }
+
+		/// <summary>Resumes with a new delegate or a new configuration: the finds after it follow them.</summary>
+		public void resumeInventory (object delegateOrConfiguration)
+		{
+			if (delegateOrConfiguration is RfidConfiguration configuration)
+				resumeInventory (null, configuration);
+			else
+				resumeInventory (delegateOrConfiguration, null);
+		}
+
+		public void resumeInventory (object listener, RfidConfiguration configuration)
+		{
+			Use (listener, configuration);
+			resumeInventory ();
+		}
+
+		/// <summary>The power levels of the rounds to come; the completion tells on the UI thread whether they took.</summary>
+		public void changePower (double initial, double min, double max, object completion)
+		{
+			bool changed;
+			lock (gate) {
+				changed = !stopped && min <= initial && initial <= max && max <= Device.MaxPower;
+				if (changed) {
+					configuration.Fields ["initialPowerLevel"] = initial;
+					configuration.Fields ["minPowerLevel"] = min;
+					configuration.Fields ["maxPowerLevel"] = max;
+				}
+			}
+			Looper.MainLooper.Post (() => JavaVM.Call (completion, "exec", "(Z)V", changed));
+		}
+
+		public void getBatteryInfo (object completion)
+		{
+			var battery = reader.Battery ();
+			Looper.MainLooper.Post (() => JavaVM.Call (completion, "exec", "(Lcom/dratanex/api/Veldaria$BatteryInfo;)V", battery));
+		}
 
 		public void stopInventory () => Stop (InventoryResults.FINISHED_OKAY, null);
 		public void stopInventory (object completion) => Stop (InventoryResults.FINISHED_OKAY, completion);
@@ -86,6 +150,7 @@ namespace ReaderSdk
 				if (completion != null)
 					JavaVM.Call (completion, "exec", "()V");
 			});
+			reader.InventoryStateChanged ();
 		}
 
 		void Round ()
@@ -95,19 +160,23 @@ namespace ReaderSdk
 					return;
 				rounds++;
 			}
-			var seen = Device.TagsInRange ().Where (Selected).ToList ();
+			var seen = Device.InRange ().Where (t => InList (t.Epc) && Selected (t)).ToList ();
 			Looper.MainLooper.Post (() => Deliver (seen));
 		}
 
-		void Deliver (List<string> seen)
+		bool InList (string epc) => epcList == null || epcList.Contains (epc) != ignoring;
+
+		void Deliver (List<TagMemory> seen)
 		{
-			var again = new List<Tag> ();
-			foreach (var epc in seen) {
+			var again = new List<(Tag, object [])> ();
+			foreach (var memory in seen) {
+				var epc = memory.Epc;
 				lock (gate)
 					if (paused || stopped)
 						return;
+				var data = Detailed (memory);
 				if (found.TryGetValue (epc, out var tag)) {
-					again.Add (tag);
+					again.Add ((tag, data));
 					continue;
 				}
 				if (!epcs.TryGetValue (epc, out var e))
@@ -117,48 +186,46 @@ namespace ReaderSdk
 				tag = new Tag (e);
 				lock (gate)
 					found [epc] = tag;
-				JavaVM.Call (listener, "inventoryTagFound", FoundSignature, tag, null);
+				JavaVM.Call (listener, "inventoryTagFound", FoundSignature, tag, data);
 			}
-			foreach (var tag in again)
-				JavaVM.Call (listener, "inventoryTagSubsequentFinds", SubsequentSignature, tag, 1, null);
+			foreach (var (tag, data) in again)
+				JavaVM.Call (listener, "inventoryTagSubsequentFinds", SubsequentSignature, tag, 1, data);
 		}
 
-		/// <summary>
-		/// The device's select: the mask's bits against the memory bank's bits from the offset. This
-		/// device's tags carry an EPC bank only: CRC, PC, then the EPC.
-		/// </summary>
-		bool Selected (string epc)
+		/// <summary>This read's data when the configuration wants it: the words its banks and offsets name.</summary>
+		object [] Detailed (TagMemory memory)
+		{
+			if (!configuration.Get<bool> ("detailedPerReadData"))
+				return null;
+			var read = new DetailedPerReadData ();
+			read.Fields ["frequency"] = Device.Frequency;
+			read.Fields ["rssiI"] = Device.Rssi;
+			read.Fields ["rssiQ"] = Device.Rssi;
+			read.Fields ["timestamp"] = DateTime.Now;
+			read.Fields ["readData1"] = memory.Word (configuration.Get<MemoryBank?> ("detailedPerReadMemoryBank1") ?? MemoryBank.Epc, configuration.Get<int> ("detailedPerReadWordOffset1"));
+			read.Fields ["readData2"] = memory.Word (configuration.Get<MemoryBank?> ("detailedPerReadMemoryBank2") ?? MemoryBank.Epc, configuration.Get<int> ("detailedPerReadWordOffset2"));
+			return new object [] { read };
+		}
+
+		/// <summary>The device's select: the mask's bits against the memory bank's bits from the offset.</summary>
+		bool Selected (TagMemory tag)
 		{
 			var mask = configuration.Get<byte []> ("selectMask");
 			int length = configuration.Get<int> ("selectMaskBitLength");
 			if (mask == null || length == 0)
 				return true;
-			if (!Equals (configuration.Get<object> ("selectBank"), MemoryBank.Epc))
-				return false;
-			var bank = EpcBank (Convert.FromHexString (epc));
+			var bank = tag.Bank (configuration.Get<MemoryBank?> ("selectBank") ?? MemoryBank.Epc);
 			int offset = configuration.Get<int> ("selectOffset");
-			for (int i = 0; i < length; i++) {
-				int b = offset + i;
-				if (b / 8 >= bank.Length || i / 8 >= mask.Length || Bit (bank, b) != Bit (mask, i))
-					return false;
+			lock (tag) {
+				for (int i = 0; i < length; i++) {
+					int b = offset + i;
+					if (b / 8 >= bank.Length || i / 8 >= mask.Length || Bit (bank, b) != Bit (mask, i))
+						return false;
+				}
 			}
 			return true;
 		}
 
 		static bool Bit (byte [] bits, int i) => ((bits [i / 8] >> (7 - i % 8)) & 1) == 1;
-
-		static byte [] EpcBank (byte [] epc)
-		{
-			int pc = (epc.Length / 2) << 11;
-			var body = new [] { (byte) (pc >> 8), (byte) pc }.Concat (epc).ToArray ();
-			int crc = 0xFFFF;
-			foreach (var b in body) {
-				crc ^= b << 8;
-				for (int i = 0; i < 8; i++)
-					crc = (crc & 0x8000) != 0 ? (crc << 1) ^ 0x1021 : crc << 1;
-			}
-			crc = ~crc & 0xFFFF;
-			return new [] { (byte) (crc >> 8), (byte) crc }.Concat (body).ToArray ();
-		}
 	}
 }

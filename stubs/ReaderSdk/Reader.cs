@@ -1,6 +1,7 @@
 // Stand-in for the reader SDK's com/dratanex/api/Veldaria: the singleton that holds the connection to
 // the reader device (Device.cs), tells connection listeners and periodic reports of each change on the
-// UI thread, follows the activity's lifecycle and runs inventories.
+// UI thread, follows the activity's lifecycle, runs inventories and tells inventory state listeners
+// when one starts or stops. Its reader and SDK information is set once, where it is made.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,6 +11,11 @@ using Java.Interop;
 
 namespace ReaderSdk
 {
+	[JavaClass ("com/dratanex/api/Veldaria$BatteryInfo")]
+	public class BatteryInfo : JavaObject
+	{
+	}
+
 	[JavaClass ("com/dratanex/api/Veldaria")]
 	public class Reader : JavaObject
 	{
@@ -18,9 +24,34 @@ namespace ReaderSdk
 		static readonly TimeSpan ConnectTime = TimeSpan.FromMilliseconds (300);
 		const int PollMilliseconds = 100, ReportMilliseconds = 1000;
 
-		public const string SdkVersion = "1.0.0";
+		const int SdkVersionMajor = 1, SdkVersionMinor = 0, SdkVersionBuild = 0;
+		public static readonly string SdkVersion = SdkVersionMajor + "." + SdkVersionMinor + "." + SdkVersionBuild;
 
 		static Reader singleton;
+
+		Reader ()
+		{
+			Fields ["readerSerialNumber"] = Device.SerialNumber;
+			Fields ["readerDescription"] = Device.Description;
+			Fields ["readerHardwareModel"] = Device.HardwareModel;
+			Fields ["readerHardwareType"] = ReaderHardwareTypes.GROKKER;
+			Fields ["readerHardwareRevision"] = Device.HardwareRevision;
+			Fields ["readerProtocolVersion"] = Device.ProtocolVersion;
+			Fields ["supportedProtocolVersion"] = Device.ProtocolVersion;
+			Fields ["requiredProtocolVersion"] = Device.ProtocolVersion;
+			Fields ["maxPower"] = Device.MaxPower;
+			Fields ["maxSensitivity"] = Device.MaxSensitivity;
+			Fields ["maxTonesInSound"] = Device.MaxTonesInSound;
+			Fields ["numVolumeLevels"] = Device.NumVolumeLevels;
+			Fields ["sdkVersionMajor"] = SdkVersionMajor;
+			Fields ["sdkVersionMinor"] = SdkVersionMinor;
+			Fields ["sdkVersionBuild"] = SdkVersionBuild;
+			Fields ["sdkVersionDateTime"] = new DateTime (2026, 1, 15);
+			Fields ["sendFirstConnectionAndAutomaticConfigurationReports"] = true;
+		}
+
+		/// <summary>The stand-in runs on a phone.</summary>
+		public static bool isTablet () => false;
 
 		public static void createSingleton ()
 		{
@@ -142,17 +173,35 @@ namespace ReaderSdk
 				object callback;
 				ConnectionStates now;
 				OngoingOperations operation;
+				JavaObject battery;
 				lock (gate) {
 					if (!reports.TryGetValue (token, out callback))
 						return;
 					now = state;
 					operation = Operation;
+					battery = Battery ();
 				}
 				bool connected = now == ConnectionStates.CONNECTED;
 				JavaVM.Call (callback, "exec", ReportSignature, now, operation,
-					connected, false, false, connected, connected, false, false, false, false,
-					connected ? 100 : 0, now.ToString ());
+					connected, battery.Get<bool> ("externalPowerIsConnected"), battery.Get<bool> ("isCharging"), battery.Get<bool> ("canScan"), connected,
+					battery.Get<bool> ("temperatureAtOrAboveThreshold"), battery.Get<bool> ("temperatureWithin5DegreesOfThreshold"),
+					battery.Get<bool> ("temperatureWithin10DegreesOfThreshold"), battery.Get<bool> ("temperatureWithin20DegreesOfThreshold"),
+					battery.Get<int> ("percentRemaining"), now.ToString ());
 			});
+		}
+
+		/// <summary>The device's battery as it stands (com/dratanex/api/Veldaria$BatteryInfo): known while connected.</summary>
+		internal JavaObject Battery ()
+		{
+			var info = new BatteryInfo ();
+			lock (gate) {
+				bool connected = state == ConnectionStates.CONNECTED;
+				info.Fields ["canScan"] = connected;
+				info.Fields ["percentRemaining"] = connected ? 100 : 0;
+				info.Fields ["minutesRemaining"] = connected ? Device.BatteryMinutesRemaining : 0;
+				info.Fields ["voltage"] = connected ? Device.BatteryVoltage : 0.0;
+			}
+			return info;
 		}
 
 		OngoingOperations Operation => active != null ? OngoingOperations.INVENTORY : OngoingOperations.INACTIVE;
@@ -167,10 +216,18 @@ namespace ReaderSdk
 				return active;
 		}
 
-		public Inventory startInventory (object listener, RfidConfiguration configuration)
+		public Inventory startInventory (object listener, RfidConfiguration configuration) => Start (listener, configuration, null, false);
+
+		/// <summary>For one EPC or a list of them: only those are found.</summary>
+		public Inventory startInventory (object listener, RfidConfiguration configuration, object epcs) => Start (listener, configuration, epcs, false);
+
+		public Inventory startInventoryIgnoringEpcs (object listener, RfidConfiguration configuration, object epcs) => Start (listener, configuration, epcs, true);
+
+		Inventory Start (object listener, RfidConfiguration configuration, object epcs, bool ignoring)
 		{
 			getActiveInventory ()?.Stop (InventoryResults.FINISHED_OKAY, null);
-			var inventory = new Inventory (this, listener, configuration);
+			var list = epcs == null ? null : new HashSet<string> ((epcs as IEnumerable<object> ?? new [] { epcs }).Select (e => ((Epc) e).toString ()));
+			var inventory = new Inventory (this, listener, configuration, list, ignoring);
 			bool connected;
 			lock (gate) {
 				active = inventory;
@@ -189,6 +246,29 @@ namespace ReaderSdk
 					active = null;
 		}
 
+		readonly List<object> inventoryStateListeners = new List<object> ();
+
+		public object addInventoryStateListener (object runnable)
+		{
+			lock (gate)
+				inventoryStateListeners.Add (runnable);
+			return runnable;
+		}
+
+		public void removeInventoryStateListener (object token)
+		{
+			lock (gate)
+				inventoryStateListeners.Remove (token);
+		}
+
+		/// <summary>An inventory started or stopped: each listener runs on the UI thread.</summary>
+		internal void InventoryStateChanged ()
+		{
+			lock (gate)
+				foreach (var listener in inventoryStateListeners)
+					Looper.MainLooper.Post (() => JavaVM.Call (listener, "run", "()V"));
+		}
+
 		// ---- the app's and the activity's lifecycle: the reader is let go while either is in the background ----
 
 		public void appOrServiceIsActive () => Lifecycle (() => appInactive = false);
@@ -202,9 +282,37 @@ namespace ReaderSdk
 			}
 		}
 
+		readonly List<object> waitingForActivity = new List<object> ();
+		bool activityCreated;
+
 		public void activityOnCreate (object activity, bool handleScreenRotation, bool allowRotationOnTablet)
 		{
 			Fields ["activity"] = activity;
+			activityUpdateHandleScreenRotation (activity, handleScreenRotation, allowRotationOnTablet);
+			lock (gate) {
+				activityCreated = true;
+				foreach (var runnable in waitingForActivity)
+					Looper.MainLooper.Post (() => JavaVM.Call (runnable, "run", "()V"));
+				waitingForActivity.Clear ();
+			}
+		}
+
+		public void activityUpdateHandleScreenRotation (object activity, bool handleScreenRotation, bool allowRotationOnTablet)
+		{
+			Fields ["handleScreenRotation"] = handleScreenRotation;
+			Fields ["allowRotationOnTablet"] = allowRotationOnTablet;
+		}
+
+		/// <summary>Runs the runnable on the UI thread once an activity has been created: at once if one has.</summary>
+		public void waitForFirstActivity (object runnable)
+		{
+			lock (gate) {
+				if (!activityCreated) {
+					waitingForActivity.Add (runnable);
+					return;
+				}
+			}
+			Looper.MainLooper.Post (() => JavaVM.Call (runnable, "run", "()V"));
 		}
 
 		public void activityOnResume (object activity)
