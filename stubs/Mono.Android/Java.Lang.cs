@@ -55,16 +55,17 @@ namespace Java.Lang
 		{
 			if (handle == IntPtr.Zero)
 				return null;
+			// Looked up and made under the lock, so two threads asking at once get the same peer.
 			lock (gate) {
 				if (peers.TryGetValue (handle, out var existing) && type.IsInstanceOfType (existing))
 					return existing;
+				var java = JavaVM.Deref (handle);
+				if (java is ManagedPeer peer && type.IsInstanceOfType (peer.Managed))
+					return peer.Managed;
+				var wrapper = type.IsInterface ? Invoker (type) : WrapperType (JavaVM.ClassOf (java).Name, type);
+				return (IJavaObject) Activator.CreateInstance (wrapper, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
+					null, new object [] { handle, transfer }, null);
 			}
-			var java = JavaVM.Deref (handle);
-			if (java is ManagedPeer peer && type.IsInstanceOfType (peer.Managed))
-				return peer.Managed;
-			var wrapper = type.IsInterface ? Invoker (type) : WrapperType (JavaVM.ClassOf (java).Name, type);
-			return (IJavaObject) Activator.CreateInstance (wrapper, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-				null, new object [] { handle, transfer }, null);
 		}
 
 		static Type Invoker (Type type)
