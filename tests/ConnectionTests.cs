@@ -60,5 +60,70 @@ namespace Tests
 			Reader.WaitUntil (() => reader.ConnectionState == Veldaria.ConnectionStates.Connected);
 			HostActivity.Ui (activity.OnDestroy);
 		}
+
+		static Veldaria Connected ()
+		{
+			Reader.PlugIn ("0011000000010010020000AA");
+			Veldaria.CreateSingleton ();
+			var reader = Veldaria.Singleton;
+			reader.OpenConnection ();
+			Reader.WaitUntil (() => reader.ConnectionState == Veldaria.ConnectionStates.Connected);
+			return reader;
+		}
+
+		[Fact]
+		public void ARequiredFirmwareAboveTheReadersMakesAnUpdateRequired ()
+		{
+			var reader = Connected ();
+			reader.RequiresFirmwareVersion ("1.9.9");
+			Assert.False (reader.IsUpdateRequired);
+			reader.RequiresFirmwareVersion ("2.2");
+			Assert.True (reader.IsUpdateRequired);
+			reader.RequiresFirmwareVersion ("0.1");
+		}
+
+		[Fact]
+		public void ARegionSetReadsBackAndAnUnknownOneIsRefused ()
+		{
+			var reader = Connected ();
+			var answers = new Answers ();
+			reader.SetRegion ("Europe", answers);
+			Assert.Equal (new object [] { true }, answers.Next ());
+			Assert.Equal ("Europe", reader.UnlocalizedRegionName);
+			reader.SetRegion ("Atlantis", answers);
+			Assert.Equal (new object [] { false }, answers.Next ());
+			Assert.Equal ("Europe", reader.UnlocalizedRegionName);
+			reader.SetRegion ("North America", answers);
+			Assert.Equal (new object [] { true }, answers.Next ());
+		}
+
+		[Fact]
+		public void TheReadersPasswordMakesAuthenticationRequiredUntilAReset ()
+		{
+			var reader = Connected ();
+			var answers = new Answers ();
+			reader.SetGrokkerPassword ("secret", answers);
+			Assert.Same (Veldaria.GrokkerPasswordReturnValues.Success, answers.Next () [0]);
+			Assert.True (reader.IsGrokkerAuthenticationRequired);
+			reader.SetGrokkerPassword ("other", answers);
+			Assert.Same (Veldaria.GrokkerPasswordReturnValues.NotAuthenticated, answers.Next () [0]);
+			reader.ResetGrokker (answers);
+			Assert.Equal (new object [] { true }, answers.Next ());
+			Assert.False (reader.IsGrokkerAuthenticationRequired);
+		}
+
+		[Fact]
+		public void TestingTheConnectionTellsEachTryAndWhetherTheReaderIsPluggedIn ()
+		{
+			var reader = Connected ();
+			var answers = new Answers ();
+			reader.TestConnection (null, 2, answers, answers);
+			Assert.Equal (new object [] { 1, 2, 1 }, answers.Next ());
+			Assert.Equal (new object [] { 2, 2, 2 }, answers.Next ());
+			Assert.Equal (new object [] { Veldaria.TestConnectionResults.Success, 2, 0 }, answers.Next ());
+			Reader.Unplug ();
+			reader.TestConnection (null, 2, answers, answers);
+			Assert.Equal (new object [] { Veldaria.TestConnectionResults.NotPluggedIn, 0, 2 }, answers.Next ());
+		}
 	}
 }

@@ -160,6 +160,77 @@ namespace Tests
 			inventory.StopInventory ();
 		}
 
+		static VeldariaInventory Found (Veldaria reader, Recorder recorder, params string [] epcs)
+		{
+			var inventory = reader.StartInventory (recorder, VeldariaRfidConfiguration.ConfigWithInventoryType (VeldariaRfidConfiguration.InventoryTypes.InventoryDistance));
+			Reader.WaitUntil (() => epcs.All (recorder.Tags.ContainsKey));
+			return inventory;
+		}
+
+		[Fact]
+		public void TagMemoryWrittenReadsBackAndABankLockedWithAnAccessPasswordNeedsIt ()
+		{
+			const string Tag = "0011000000AC001002000001";
+			var recorder = new Recorder ();
+			var inventory = Found (Connected (Tag), recorder, Tag);
+			var epc = recorder.Tags [Tag].Epc;
+			var answers = new Answers ();
+			var user = VeldariaRfidConfiguration.MemoryBank.User;
+
+			inventory.WriteTag (epc, user, 2, new byte [] { 0xCA, 0xFE }, null, 0, answers);
+			Assert.Same (VeldariaInventory.TagAccessReturnValues.Ok, answers.Next () [0]);
+			inventory.ReadTag (epc, user, 1, 2, 0, answers);
+			Assert.Equal (new object [] { VeldariaInventory.TagAccessReturnValues.Ok, new byte [] { 0, 0, 0xCA, 0xFE } }, answers.Next ());
+			inventory.ReadTag (epc, user, 31, 2, 0, answers);
+			Assert.Same (VeldariaInventory.TagAccessReturnValues.MemoryOverrun, answers.Next () [0]);
+
+			inventory.SetTagAccessPassword (epc, 0x1234, 0, answers);
+			Assert.Same (VeldariaInventory.TagAccessReturnValues.Ok, answers.Next () [0]);
+			int lockUser = VeldariaInventory.LockUnlockMaskAndAction.MaskChangeWritable << VeldariaInventory.LockUnlockMaskAndAction.UserMaskBitOffset
+				| VeldariaInventory.LockUnlockMaskAndAction.ActionWriteRestricted << VeldariaInventory.LockUnlockMaskAndAction.UserActionBitOffset;
+			inventory.LockUnlockTag (epc, lockUser, 0, answers);
+			Assert.Same (VeldariaInventory.TagAccessReturnValues.PasswordRequired, answers.Next () [0]);
+			inventory.LockUnlockTag (epc, lockUser, 0x1234, answers);
+			Assert.Same (VeldariaInventory.TagAccessReturnValues.Ok, answers.Next () [0]);
+
+			inventory.WriteTag (epc, user, 2, new byte [] { 0, 1 }, null, 0, answers);
+			Assert.Same (VeldariaInventory.TagAccessReturnValues.PasswordRequired, answers.Next () [0]);
+			inventory.WriteTag (epc, user, 2, new byte [] { 0, 1 }, null, 0x4321, answers);
+			Assert.Same (VeldariaInventory.TagAccessReturnValues.WrongPassword, answers.Next () [0]);
+			inventory.WriteTag (epc, user, 2, new byte [] { 0, 1 }, null, 0x1234, answers);
+			Assert.Same (VeldariaInventory.TagAccessReturnValues.Ok, answers.Next () [0]);
+			inventory.StopInventory ();
+		}
+
+		[Fact]
+		public void AKilledTagAndATagOutOfRangeAreNotFound ()
+		{
+			const string Killed = "0011000000AD001002000001", Away = "0011000000AE001002000001";
+			var recorder = new Recorder ();
+			var inventory = Found (Connected (Killed, Away), recorder, Killed, Away);
+			var answers = new Answers ();
+
+			File.WriteAllLines (Reader.TagsFile, new [] { Killed });
+			inventory.ReadTag (recorder.Tags [Away].Epc, VeldariaRfidConfiguration.MemoryBank.Epc, 2, 6, 0, answers);
+			Assert.Same (VeldariaInventory.TagAccessReturnValues.TagNotFound, answers.Next () [0]);
+
+			var epc = recorder.Tags [Killed].Epc;
+			inventory.KillTag (epc, 0x77, answers);
+			Assert.Same (VeldariaInventory.TagAccessReturnValues.PasswordRequired, answers.Next () [0]);
+			inventory.SetTagKillPassword (epc, 0x77, 0, answers);
+			Assert.Same (VeldariaInventory.TagAccessReturnValues.Ok, answers.Next () [0]);
+			inventory.KillTag (epc, 0x77, answers);
+			Assert.Same (VeldariaInventory.TagAccessReturnValues.Ok, answers.Next () [0]);
+			inventory.ReadTag (epc, VeldariaRfidConfiguration.MemoryBank.Epc, 2, 6, 0, answers);
+			Assert.Same (VeldariaInventory.TagAccessReturnValues.TagNotFound, answers.Next () [0]);
+
+			var after = new Recorder ();
+			Veldaria.Singleton.StartInventory (after, VeldariaRfidConfiguration.ConfigWithInventoryType (VeldariaRfidConfiguration.InventoryTypes.InventoryDistance));
+			Thread.Sleep (500);
+			Assert.Empty (after.Found);
+			Veldaria.Singleton.ActiveInventory.StopInventory ();
+		}
+
 		[Fact]
 		public void UnpluggingStopsTheInventoryAsDisconnectedAndTheSdkShowsTheError ()
 		{

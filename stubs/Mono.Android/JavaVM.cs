@@ -299,6 +299,7 @@ namespace Java.Interop
 			case "name":
 			case "toString": return constant.ToString ();
 			case "ordinal": return Array.IndexOf (values, constant);
+			case "getInt":
 			case "getInternalCode": return Convert.ToInt32 (constant);
 			case "equals": return Equals (constant, args [0]);
 			case "hashCode": return constant.GetHashCode ();

@@ -24,4 +24,26 @@ namespace ReaderSdk
 
 	[JavaClass ("com/dratanex/api/Veldaria$ReaderHardwareTypes")]
 	public enum ReaderHardwareTypes { UNKNOWN, GROKKER, PROTOTYPE_ARNIE, PROTOTYPE_MICROREADER, PROTOTYPE_ROGER, PROTOTYPE_SILABS_BOARD }
+
+	[JavaClass ("com/dratanex/api/VeldariaInventory$TagAccessReturnValues")]
+	public enum TagAccessReturnValues { OK, TAG_NOT_FOUND, INVENTORY_STOPPED, MEMORY_OVERRUN, PASSWORD_REQUIRED, WRONG_PASSWORD, REQUIRES_AUTHENTICATION, GENERAL_ERROR }
+
+	[JavaClass ("com/dratanex/api/Veldaria$CompatibilityValues")]
+	public enum CompatibilityValues { INVALID, INCOMPATIBLE, DOWNGRADE, SAME_VERSION, UPGRADE }
+
+	[JavaClass ("com/dratanex/api/Veldaria$FirmwareUpdateReturnValues")]
+	public enum FirmwareUpdateReturnValues { SUCCESS, CANCELLED, NO_FILE, BAD_FILE, CRC_MISMATCH, INCOMPATIBLE_HARDWARE, INCOMPATIBLE_VERSION, BATTERY_TOO_LOW, CANT_RECONNECT, PROTOCOL_FAILURE }
+
+	/// <summary>getInt and fromInt go by the constant's value.</summary>
+	[JavaClass ("com/dratanex/api/Veldaria$AudioJackLocation")]
+	public enum AudioJackLocation { Default, Top, Bottom }
+
+	[JavaClass ("com/dratanex/api/Veldaria$AudioConfigurationSource")]
+	public enum AudioConfigurationSource { Unknown, Local, Server, AutoConfig }
+
+	[JavaClass ("com/dratanex/api/Veldaria$GrokkerPasswordReturnValues")]
+	public enum GrokkerPasswordReturnValues { SUCCESS, NOT_CONNECTED, NOT_AUTHENTICATED, NO_PASSWORD_SET, WRONG_PASSWORD, OTHER_ERROR }
+
+	[JavaClass ("com/dratanex/api/Veldaria$TestConnectionResults")]
+	public enum TestConnectionResults { SUCCESS, NOT_PLUGGED_IN, CANNOT_HANDSHAKE, CANNOT_GET_INFO }
 }

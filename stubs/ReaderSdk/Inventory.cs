@@ -3,6 +3,8 @@
 // its EPC list (or all but those). A tag is seen when it matches the configuration's select mask; the
 // delegate's inventoryFilter then decides. A first find goes to inventoryTagFound, later rounds to
 // inventoryTagSubsequentFinds, all on the UI thread, with detailed per-read data when it is wanted.
+// While it runs, the tags in range can be read, written, given a new EPC or passwords, locked and
+// killed, each by its EPC; the completion runs on the UI thread.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -74,6 +76,7 @@ namespace ReaderSdk
 
 		internal void Start ()
 		{
+			reader.LogInventory ("Inventory started");
 			Looper.MainLooper.Post (() => JavaVM.Call (listener, "inventoryDidStart", "()V"));
 			reader.InventoryStateChanged ();
 			int interval = 1000 / Math.Max (1, configuration.Get<int> ("maxRoundsPerSecond"));
@@ -145,6 +148,7 @@ namespace ReaderSdk
 				timer?.Dispose ();
 			}
 			reader.Ended (this);
+			reader.LogInventory ("Inventory stopped: " + result);
 			Looper.MainLooper.Post (() => {
 				JavaVM.Call (listener, "inventoryDidStop", StopSignature, result);
 				if (completion != null)
@@ -161,6 +165,8 @@ namespace ReaderSdk
 				rounds++;
 			}
 			var seen = Device.InRange ().Where (t => InList (t.Epc) && Selected (t)).ToList ();
+			Interlocked.Increment (ref reader.Rounds);
+			Interlocked.Add (ref reader.TagFinds, seen.Count);
 			Looper.MainLooper.Post (() => Deliver (seen));
 		}
 
@@ -186,10 +192,84 @@ namespace ReaderSdk
 				tag = new Tag (e);
 				lock (gate)
 					found [epc] = tag;
+				Interlocked.Increment (ref reader.UniqueFinds);
 				JavaVM.Call (listener, "inventoryTagFound", FoundSignature, tag, data);
 			}
 			foreach (var (tag, data) in again)
 				JavaVM.Call (listener, "inventoryTagSubsequentFinds", SubsequentSignature, tag, 1, data);
+		}
+
+		// ---- tag access ----
+
+		const string AccessSignature = "(Lcom/dratanex/api/VeldariaTag;Lcom/dratanex/api/VeldariaInventory$TagAccessReturnValues;)V";
+
+		/// <summary>The access on the tag in range that answers to the EPC, while the inventory runs.</summary>
+		TagAccessReturnValues Access (Epc epc, Func<TagMemory, TagAccessReturnValues> access)
+		{
+			lock (gate)
+				if (stopped)
+					return TagAccessReturnValues.INVENTORY_STOPPED;
+			var memory = Device.Find (epc.toString ());
+			if (memory == null)
+				return TagAccessReturnValues.TAG_NOT_FOUND;
+			lock (memory)
+				return access (memory);
+		}
+
+		/// <summary>Tells the completion, on the UI thread, of the tag this inventory knows by the EPC.</summary>
+		void Complete (object completion, string signature, Epc epc, params object [] args)
+		{
+			Tag tag;
+			lock (gate)
+				if (!found.TryGetValue (epc.toString (), out tag))
+					tag = new Tag (epc);
+			Looper.MainLooper.Post (() => JavaVM.Call (completion, "exec", signature, new object [] { tag }.Concat (args).ToArray ()));
+		}
+
+		public void readTag (Epc epc, MemoryBank bank, int wordOffset, int numWords, int accessPassword, object completion)
+		{
+			byte [] data = null;
+			var result = Access (epc, memory => memory.Read (bank, wordOffset, numWords, accessPassword, out data));
+			Complete (completion, "(Lcom/dratanex/api/VeldariaTag;[BLcom/dratanex/api/VeldariaInventory$TagAccessReturnValues;)V", epc, data, result);
+		}
+
+		/// <summary>The last int is the number of tries: the device reads at its first.</summary>
+		public void readTag (Epc epc, MemoryBank bank, int wordOffset, int numWords, int accessPassword, int tries, object completion)
+			=> readTag (epc, bank, wordOffset, numWords, accessPassword, completion);
+
+		/// <summary>Writes the data from the word offset, if the words hold the old data given (none: whatever they hold).</summary>
+		public void writeTag (Epc epc, MemoryBank bank, int wordOffset, byte [] data, byte [] oldData, int accessPassword, object completion)
+		{
+			var result = Access (epc, memory => {
+				if (oldData != null && (memory.Read (bank, wordOffset, (oldData.Length + 1) / 2, accessPassword, out var now) != TagAccessReturnValues.OK || !now.AsSpan (0, oldData.Length).SequenceEqual (oldData)))
+					return TagAccessReturnValues.GENERAL_ERROR;
+				return memory.Write (bank, wordOffset, data, accessPassword);
+			});
+			Complete (completion, AccessSignature, epc, result);
+		}
+
+		public void programTag (Epc epc, Epc newEpc, int accessPassword, object completion)
+			=> Complete (completion, AccessSignature, epc, Access (epc, memory => memory.Program (newEpc.toString (), accessPassword)));
+
+		public void lockUnlockTag (Epc epc, int maskAndAction, int accessPassword, object completion)
+			=> Complete (completion, AccessSignature, epc, Access (epc, memory => memory.Lock (maskAndAction, accessPassword)));
+
+		public void killTag (Epc epc, int killPassword, object completion)
+			=> Complete (completion, AccessSignature, epc, Access (epc, memory => memory.Kill (killPassword)));
+
+		public void setTagAccessPassword (Epc epc, int password, int accessPassword, object completion)
+			=> Complete (completion, AccessSignature, epc, Access (epc, memory => memory.Write (MemoryBank.Reserved, 2, Words (password), accessPassword)));
+
+		public void setTagKillPassword (Epc epc, int password, int accessPassword, object completion)
+			=> Complete (completion, AccessSignature, epc, Access (epc, memory => memory.Write (MemoryBank.Reserved, 0, Words (password), accessPassword)));
+
+		static byte [] Words (int password) => new [] { (byte) (password >> 24), (byte) (password >> 16), (byte) (password >> 8), (byte) password };
+
+		/// <summary>The device runs no custom commands: the tag is reached, the command is not carried out.</summary>
+		public void customCommandToTag (Epc epc, byte [] command, int a, int b, int c, int d, object completion)
+		{
+			var result = Access (epc, memory => TagAccessReturnValues.GENERAL_ERROR);
+			Complete (completion, "(Lcom/dratanex/api/VeldariaTag;Z[BLcom/dratanex/api/VeldariaInventory$TagAccessReturnValues;)V", epc, false, null, result);
 		}
 
 		/// <summary>This read's data when the configuration wants it: the words its banks and offsets name.</summary>

@@ -1,7 +1,9 @@
 // Stand-in for the reader SDK's com/dratanex/api/Veldaria: the singleton that holds the connection to
 // the reader device (Device.cs), tells connection listeners and periodic reports of each change on the
 // UI thread, follows the activity's lifecycle, runs inventories and tells inventory state listeners
-// when one starts or stops. Its reader and SDK information is set once, where it is made.
+// when one starts or stops. Its reader and SDK information is set once, where it is made. It also
+// keeps the reader's settings (firmware required, region, password, sounds, logging) and runs its
+// diagnostics; completions run on the UI thread.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -48,6 +50,9 @@ namespace ReaderSdk
 			Fields ["sdkVersionBuild"] = SdkVersionBuild;
 			Fields ["sdkVersionDateTime"] = new DateTime (2026, 1, 15);
 			Fields ["sendFirstConnectionAndAutomaticConfigurationReports"] = true;
+			Fields ["audioJackLocation"] = AudioJackLocation.Default;
+			Fields ["loggingStatus"] = 0;
+			Fields ["loggingTimestamp"] = false;
 		}
 
 		/// <summary>The stand-in runs on a phone.</summary>
@@ -118,6 +123,7 @@ namespace ReaderSdk
 		void SetState (ConnectionStates value)
 		{
 			state = value;
+			Log (LoggingState, "Connection state: " + value);
 			foreach (var listener in listeners.ToArray ())
 				Looper.MainLooper.Post (() => { if (Listening (listener)) JavaVM.Call (listener, "connectionStateChanged", ListenerSignature, value); });
 			foreach (var token in reports.Keys.ToArray ())
@@ -239,6 +245,9 @@ namespace ReaderSdk
 			return inventory;
 		}
 
+		/// <summary>What the inventories have run: their rounds, the tags seen in them and the first finds.</summary>
+		internal int Rounds, TagFinds, UniqueFinds;
+
 		internal void Ended (Inventory inventory)
 		{
 			lock (gate)
@@ -330,6 +339,135 @@ namespace ReaderSdk
 		{
 			if (Fields.TryGetValue ("activity", out var a) && a == activity)
 				Fields.Remove ("activity");
+		}
+
+		// ---- firmware: the reader's version against the one required ----
+
+		Version requiredFirmware;
+
+		public void requiresFirmwareVersion (string version)
+		{
+			lock (gate)
+				requiredFirmware = Version.Parse (version);
+		}
+
+		public bool isUpdateRequired ()
+		{
+			lock (gate)
+				return requiredFirmware != null && Device.FirmwareVersion < requiredFirmware;
+		}
+
+		/// <summary>No update runs here: none of the SDK's calls starts one.</summary>
+		public bool isUpdateInProgress () => false;
+
+		/// <summary>Tells the user again when the reader needs a newer firmware.</summary>
+		public void repromptForAutomaticFirmwareUpdateIfAvailable ()
+		{
+			if (isUpdateRequired ())
+				Dialogs.Show ("Firmware update", "The reader has firmware " + Device.FirmwareVersion + " and needs " + requiredFirmware + ".", new [] { "OK" }, null);
+		}
+
+		/// <summary>Each update's compatibility with the reader's version.</summary>
+		public void updateFirmwareInfoCompatibility (List<object> updates)
+		{
+			foreach (FirmwareUpdateInfo update in updates) {
+				int order = update.Software.CompareTo (Device.FirmwareVersion);
+				update.Fields ["compatibilityValue"] = Device.FirmwareVersion < update.Compatibility ? CompatibilityValues.INCOMPATIBLE
+					: order > 0 ? CompatibilityValues.UPGRADE : order == 0 ? CompatibilityValues.SAME_VERSION : CompatibilityValues.DOWNGRADE;
+			}
+		}
+
+		// ---- settings ----
+
+		bool Connected {
+			get { lock (gate) return state == ConnectionStates.CONNECTED; }
+		}
+
+		static void Complete (object completion, string signature, params object [] args)
+			=> Looper.MainLooper.Post (() => JavaVM.Call (completion, "exec", signature, args));
+
+		/// <summary>The region the connected reader works in, by its name.</summary>
+		public void setRegion (string name, object completion)
+		{
+			var region = Device.Regions.FirstOrDefault (r => r.Get<string> ("name") == name);
+			bool set = region != null && Connected;
+			if (set)
+				Device.Region = region;
+			Complete (completion, "(Z)V", set);
+		}
+
+		public string getUnlocalizedRegionName () => Device.Region.Get<string> ("name");
+
+		public bool getUserCanSetRegion () => true;
+
+		/// <summary>Sets the reader's password; once one is set, only a reset takes it away.</summary>
+		public void setGrokkerPassword (string password, object completion)
+		{
+			var result = !Connected ? GrokkerPasswordReturnValues.NOT_CONNECTED
+				: Device.Password != null ? GrokkerPasswordReturnValues.NOT_AUTHENTICATED
+				: string.IsNullOrEmpty (password) ? GrokkerPasswordReturnValues.NO_PASSWORD_SET
+				: GrokkerPasswordReturnValues.SUCCESS;
+			if (result == GrokkerPasswordReturnValues.SUCCESS)
+				Device.Password = password;
+			Complete (completion, "(Lcom/dratanex/api/Veldaria$GrokkerPasswordReturnValues;)V", result);
+		}
+
+		public void resetGrokker (object completion)
+		{
+			bool reset = Connected;
+			if (reset)
+				Device.Password = null;
+			Complete (completion, "(Z)V", reset);
+		}
+
+		public bool isGrokkerAuthenticationRequired () => Device.Password != null;
+
+		// ---- logging: the SDK's messages go to the callback for the kinds its status has on ----
+
+		const int LoggingState = 4096, LoggingInventory = 8192;
+		static object loggingCallback;
+
+		public static object getLoggingCallback () => loggingCallback;
+		public static void setLoggingCallback (object callback) => loggingCallback = callback;
+
+		internal void Log (int kind, string message)
+		{
+			var callback = loggingCallback;
+			if (callback == null || (Get<int> ("loggingStatus") & kind) == 0)
+				return;
+			if (Get<bool> ("loggingTimestamp"))
+				message = DateTime.Now.ToString ("HH:mm:ss.fff ") + message;
+			Looper.MainLooper.Post (() => JavaVM.Call (callback, "log", "(Ljava/lang/String;)V", message));
+		}
+
+		internal void LogInventory (string message) => Log (LoggingInventory, message);
+
+		// ---- diagnostics ----
+
+		/// <summary>Tunes the antenna on each frequency of the region, told one by one while the caller goes on; then the end.</summary>
+		public void tuneAntenna (object frequencyTuned, object completion)
+		{
+			var frequencies = Device.Region.Get<int []> ("frequencies");
+			bool connected = Connected;
+			Looper.MainLooper.Post (() => {
+				bool done = connected;
+				for (int i = 0; done && i < frequencies.Length; i++)
+					done = (bool) JavaVM.Call (frequencyTuned, "exec", "(IIII)Z", i + 1, frequencies.Length, frequencies [i], Device.AntennaTuning);
+				JavaVM.Call (completion, "exec", "(Z)V", done);
+			});
+		}
+
+		/// <summary>Tries the reader as many times as asked, telling each try; then the result, the tries that passed and those that failed.</summary>
+		public void testConnection (object parameters, int tries, object progress, object completion)
+		{
+			bool plugged = Device.Plugged;
+			Looper.MainLooper.Post (() => {
+				int passed = 0;
+				for (int i = 1; plugged && i <= tries; i++)
+					JavaVM.Call (progress, "exec", "(III)V", i, tries, ++passed);
+				JavaVM.Call (completion, "exec", "(Lcom/dratanex/api/Veldaria$TestConnectionResults;II)V",
+					plugged ? TestConnectionResults.SUCCESS : TestConnectionResults.NOT_PLUGGED_IN, passed, tries - passed);
+			});
 		}
 	}
 }
