@@ -69,19 +69,20 @@ namespace ReaderSdk
 				this.listener = Fields ["delegate"] = listener ?? this.listener;
 				this.configuration = configuration ?? this.configuration;
 				Fields ["rfidConfiguration"] = this.configuration;
-				int interval = 1000 / Math.Max (1, this.configuration.Get<int> ("maxRoundsPerSecond"));
-				timer?.Change (interval, interval);
+				timer?.Change (Interval, Interval);
 			}
 		}
+
+		/// <summary>The time between rounds, as the configuration has it.</summary>
+		int Interval => 1000 / Math.Max (1, configuration.Get<int> ("maxRoundsPerSecond"));
 
 		internal void Start ()
 		{
 			reader.LogInventory ("Inventory started");
 			Looper.MainLooper.Post (() => JavaVM.Call (listener, "inventoryDidStart", "()V"));
 			reader.InventoryStateChanged ();
-			int interval = 1000 / Math.Max (1, configuration.Get<int> ("maxRoundsPerSecond"));
 			lock (gate)
-				timer = new Timer (_ => Round (), null, interval, interval);
+				timer = new Timer (_ => Round (), null, Interval, Interval);
 		}
 
 		public bool isPaused () { lock (gate) return paused; }
