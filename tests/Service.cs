@@ -14,6 +14,10 @@ namespace Tests
 	{
 		public static readonly InventoryService.Server Server = InventoryService.Server.Start (Path.Combine (AppContext.BaseDirectory, "data.json"));
 
+		/// <summary>The phone trusts the service's certificate, as it trusts the real service's.</summary>
+		static Service () => ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors)
+			=> errors == System.Net.Security.SslPolicyErrors.None || certificate?.GetCertHashString () == Server.Certificate.GetCertHashString ();
+
 		public static void Up () => WebRequest.DefaultWebProxy = new WebProxy ("http://127.0.0.1:" + Server.Port);
 
 		/// <summary>Nothing listens where the proxy points.</summary>

@@ -61,7 +61,7 @@ namespace Tests
 			var principal = User.WaitFor<VistaPrincipal> ();
 
 			using (var other = new WebClient ())
-				other.UploadString ("http://127.0.0.1:" + Service.Server.Port + "/ws/ws.php?operacion=2&nempresa=acme&usuario=ana&clave=1234", "datos=");
+				other.UploadString (new TeldaRa.Model.Configuracion ().URLLogin, "datos=" + WebUtility.UrlEncode ("{\"nempresa\":\"acme\",\"usuario\":\"ana\",\"clave\":\"1234\"}"));
 
 			HostActivity.Ui (() => principal.Descendants ().OfType<Picker> ().Single ().SelectedIndex = 1);
 			User.Tap ("Tomar Stock");

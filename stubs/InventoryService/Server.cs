@@ -8,7 +8,10 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -30,6 +33,9 @@ namespace InventoryService
 
 		sealed class Session { public string Company, User; public DateTime Expires; }
 		sealed class Sent { public string Epc, Ubicacion; public int Operacion; public DateTime When; }
+
+		/// <summary>The certificate for the login's host, made when the server starts.</summary>
+		public X509Certificate2 Certificate { get; } = MakeCertificate ();
 
 		public int Port => ((IPEndPoint) listener.LocalEndpoint).Port;
 		string Base => "http://127.0.0.1:" + Port + "/";
@@ -57,7 +63,9 @@ namespace InventoryService
 			var dataFile = Environment.GetEnvironmentVariable ("SERVICE_DATA") ?? Path.Combine (AppContext.BaseDirectory, "data.json");
 			int port = int.TryParse (Environment.GetEnvironmentVariable ("SERVICE_PORT"), out var p) ? p : 8085;
 			var server = Start (dataFile, port);
-			Console.WriteLine ("Inventory service on " + server.Base + " (data: " + dataFile + ")");
+			var certFile = Environment.GetEnvironmentVariable ("SERVICE_CERT") ?? Path.Combine (Path.GetTempPath (), "inventory-service.pem");
+			System.IO.File.WriteAllText (certFile, server.Certificate.ExportCertificatePem ());
+			Console.WriteLine ("Inventory service on " + server.Base + " (data: " + dataFile + ", certificate: " + certFile + ")");
 			Thread.Sleep (Timeout.Infinite);
 		}
 
@@ -76,10 +84,29 @@ namespace InventoryService
 
 		// ---- HTTP ----
 
+		static X509Certificate2 MakeCertificate ()
+		{
+			using (var key = RSA.Create (2048)) {
+				var request = new CertificateRequest ("CN=" + LoginHost, key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+				var names = new SubjectAlternativeNameBuilder ();
+				names.AddDnsName (LoginHost);
+				request.CertificateExtensions.Add (names.Build ());
+				using (var made = request.CreateSelfSigned (DateTimeOffset.UtcNow.AddDays (-1), DateTimeOffset.UtcNow.AddYears (1)))
+					return X509CertificateLoader.LoadPkcs12 (made.Export (X509ContentType.Pfx), null);
+			}
+		}
+
+		const string LoginHost = "inventory-service.example";
+
 		void Serve (TcpClient client)
 		{
 			using (client)
-			using (var stream = client.GetStream ()) {
+				Serve (client.GetStream (), false);
+		}
+
+		void Serve (Stream stream, bool tls)
+		{
+			using (stream) {
 				try {
 					var reader = new StreamReader (stream, Encoding.ASCII);
 					var requestLine = reader.ReadLine ()?.Split (' ');
@@ -91,6 +118,13 @@ namespace InventoryService
 						int colon = line.IndexOf (':');
 						if (colon > 0)
 							headers [line.Substring (0, colon).Trim ()] = line.Substring (colon + 1).Trim ();
+					}
+					if (requestLine [0] == "CONNECT") {
+						Write (stream, "HTTP/1.1 200 Connection established\r\n\r\n");
+						var secure = new SslStream (stream);
+						secure.AuthenticateAsServer (Certificate);
+						Serve (secure, true);
+						return;
 					}
 					if (headers.TryGetValue ("Expect", out var expect) && expect.Equals ("100-continue", StringComparison.OrdinalIgnoreCase))
 						Write (stream, "HTTP/1.1 100 Continue\r\n\r\n");
@@ -105,10 +139,10 @@ namespace InventoryService
 					var path = Uri.UnescapeDataString (q < 0 ? target : target.Substring (0, q));
 					var query = HttpUtility.ParseQueryString (q < 0 ? "" : target.Substring (q + 1));
 					var form = HttpUtility.ParseQueryString (new string (body));
-					var (status, type, content) = Answer (requestLine [0], path, query, form ["datos"] ?? "");
+					var (status, type, content) = Answer (tls, path, query, form ["datos"] ?? "");
 					Write (stream, $"HTTP/1.1 {status}\r\nContent-Type: {type}\r\nContent-Length: {content.Length}\r\nConnection: close\r\n\r\n");
 					stream.Write (content, 0, content.Length);
-				} catch (IOException) {
+				} catch (Exception e) when (e is IOException || e is System.Security.Authentication.AuthenticationException) {
 				}
 			}
 		}
@@ -124,11 +158,16 @@ namespace InventoryService
 		static (string, string, byte []) Html (string body) => Text ("text/html", "<html><body>" + body + "</body></html>");
 		static readonly (string, string, byte []) NotFound = ("404 Not Found", "text/plain", Encoding.ASCII.GetBytes ("not found"));
 
-		(string, string, byte []) Answer (string method, string path, System.Collections.Specialized.NameValueCollection query, string datos)
+		(string, string, byte []) Answer (bool tls, string path, System.Collections.Specialized.NameValueCollection query, string datos)
 		{
 			int.TryParse (query ["operacion"], out int operacion);
-			if (path == "/ws/ws.php" && operacion == 2)
-				return Json (LogIn (query ["nempresa"], query ["usuario"], query ["clave"]));
+			if (path == "/ws/ws.php" && operacion == 2) {
+				if (!tls)
+					return NotFound;
+				// The credentials come in the body: {"nempresa": ..., "usuario": ..., "clave": ...}.
+				var login = JObject.Parse (datos);
+				return Json (LogIn ((string) login ["nempresa"], (string) login ["usuario"], (string) login ["clave"]));
+			}
 			if (path.StartsWith ("/fondos/") || path.StartsWith ("/imagenes/"))
 				return File (path);
 			Session session;

@@ -7,7 +7,7 @@ namespace TeldaRa.Model
 {
     public class Configuracion
     {
-        public string URLLogin { get { return "http://inventory-service.example/ws/ws.php?operacion=2"; } }
+        public string URLLogin { get { return "https://inventory-service.example/ws/ws.php?operacion=2"; } }
         public string token { get; set; }
         /// <summary>
         /// Pads to at least three characters and upper-cases, so "a" becomes "00A" for the EPC

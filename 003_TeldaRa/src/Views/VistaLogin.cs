@@ -127,10 +127,10 @@ namespace TeldaRa.Views
             login.IsEnabled = false;
 
             exito = false;
-            string url = App.Configuracion.URLLogin.AddParameter("nempresa", empresa.Text).AddParameter("usuario", user.Text).AddParameter("clave", pass.Text);
+            string credenciales = JsonConvert.SerializeObject(new { nempresa = empresa.Text, usuario = user.Text, clave = pass.Text });
 
             loading.IsVisible = true;
-            if (await HttpService.EnviarDatos(url, "", this, Procesar))
+            if (await HttpService.EnviarDatos(App.Configuracion.URLLogin, credenciales, this, Procesar))
             {
                 if (exito)
                 {
