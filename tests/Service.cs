@@ -16,7 +16,7 @@ namespace Tests
 
 		/// <summary>The phone trusts the service's certificate, as it trusts the real service's.</summary>
 		static Service () => ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors)
-			=> errors == System.Net.Security.SslPolicyErrors.None || certificate?.GetCertHashString () == Server.Certificate.GetCertHashString ();
+			=> errors == System.Net.Security.SslPolicyErrors.None || certificate?.GetCertHashString () == InventoryService.Server.Certificate.GetCertHashString ();
 
 		public static void Up () => WebRequest.DefaultWebProxy = new WebProxy ("http://127.0.0.1:" + Server.Port);
 

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Net;
 using TeldaRa.Views;
@@ -14,8 +16,18 @@ namespace Tests
 		{
 			Service.Up ();
 			Phone.Phone.Start ();
-			User.LogIn ("acme", "ana", "1234");
+			User.WaitFor<VistaLogIn> ();
+			User.Type (0, "acme");
+			User.Type (1, "ana");
+			User.Type (2, "1234");
+			// The done key while the login runs starts no second login.
+			HostActivity.Ui (() => {
+				HostActivity.Tap (User.Page, "Iniciar Sesión");
+				User.Page.Descendants ().OfType<Entry> ().Last ().SendCompleted ();
+			});
 			var principal = User.WaitFor<VistaPrincipal> ();
+			System.Threading.Thread.Sleep (1000);
+			Assert.Single (HostActivity.Ui (() => principal.Navigation.NavigationStack));
 			var deposits = HostActivity.Ui (() => principal.Descendants ().OfType<Picker> ().Single ().ItemsSource.Cast<object> ().Select (d => d.ToString ()).ToList ());
 			Assert.Equal (new [] { "Ninguna", "Central", "Showroom" }, deposits);
 
@@ -67,6 +79,30 @@ namespace Tests
 			User.Tap ("Tomar Stock");
 			Assert.Contains ("La sesión ha expirado", User.Answer ("Aceptar"));
 			Assert.IsType<VistaLogIn> (User.Page);
+
+			// Logging in again to the same company goes back to the page that was open.
+			User.LogIn ("acme", "ana", "1234");
+			Reader.WaitUntil (() => !(User.Page is VistaLogIn), 15000);
+			Assert.Same (principal, User.Page);
+		}
+
+		[Fact]
+		public void DownloadsThatFailAfterTheLoginStillOpenTheMainPage ()
+		{
+			var expiring = InventoryService.Server.Start (Path.Combine (AppContext.BaseDirectory, "data.json"), 0, TimeSpan.Zero);
+			Service.Up ();
+			WebRequest.DefaultWebProxy = new WebProxy ("http://127.0.0.1:" + expiring.Port);
+			try {
+				Phone.Phone.Start ();
+				User.LogIn ("acme", "ana", "1234");
+				Assert.Contains ("La sesión ha expirado", User.Answer ("Aceptar"));
+				Assert.Contains ("La sesión ha expirado", User.Answer ("Aceptar"));
+				var principal = User.WaitFor<VistaPrincipal> ();
+				Assert.Equal (new [] { "Ninguna" }, HostActivity.Ui (() => principal.Descendants ().OfType<Picker> ().Single ().ItemsSource.Cast<object> ().Select (d => d.ToString ()).ToList ()));
+			} finally {
+				expiring.Stop ();
+				Service.Up ();
+			}
 		}
 	}
 }

@@ -34,8 +34,8 @@ namespace InventoryService
 		sealed class Session { public string Company, User; public DateTime Expires; }
 		sealed class Sent { public string Epc, Ubicacion; public int Operacion; public DateTime When; }
 
-		/// <summary>The certificate for the login's host, made when the server starts.</summary>
-		public X509Certificate2 Certificate { get; } = MakeCertificate ();
+		/// <summary>The certificate for the login's host, made once a run.</summary>
+		public static X509Certificate2 Certificate { get; } = MakeCertificate ();
 
 		public int Port => ((IPEndPoint) listener.LocalEndpoint).Port;
 		string Base => "http://127.0.0.1:" + Port + "/";
@@ -64,7 +64,7 @@ namespace InventoryService
 			int port = int.TryParse (Environment.GetEnvironmentVariable ("SERVICE_PORT"), out var p) ? p : 8085;
 			var server = Start (dataFile, port);
 			var certFile = Environment.GetEnvironmentVariable ("SERVICE_CERT") ?? Path.Combine (Path.GetTempPath (), "inventory-service.pem");
-			System.IO.File.WriteAllText (certFile, server.Certificate.ExportCertificatePem ());
+			System.IO.File.WriteAllText (certFile, Certificate.ExportCertificatePem ());
 			Console.WriteLine ("Inventory service on " + server.Base + " (data: " + dataFile + ", certificate: " + certFile + ")");
 			Thread.Sleep (Timeout.Infinite);
 		}

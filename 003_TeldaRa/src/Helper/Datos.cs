@@ -54,6 +54,8 @@ namespace TeldaRa.Helper
                     MissingMemberHandling = MissingMemberHandling.Ignore
                 });
             }));
+            // No catalogue arrived (the retry was cancelled or the token expired): the caller gets null.
+            if (_datos == null) return null;
             
             // Dictionary.Add throws on a repeated codigo, so a download with a duplicate code
             // fails the whole call.

@@ -56,6 +56,8 @@ namespace TeldaRa.Model
 			{
 				_depositos = JsonConvert.DeserializeObject<ListaDepositos>(json).depositos;
 			});
+			// Sin respuesta (reintento cancelado o sesión expirada) no hay depositos que mostrar.
+			if (_depositos == null) return new List<Deposito>();
             // Filtramos los depositos conseguidos con los permitidos.
             return await Task.Run(() => _depositos.Where((Deposito deposito) =>
                                                         configuracion.depositos.Exists((string codigo) => codigo == deposito.codigo)).ToList());

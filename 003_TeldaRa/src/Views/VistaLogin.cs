@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Xamarin.Forms;
@@ -124,18 +125,21 @@ namespace TeldaRa.Views
 
         protected async void LogIn()
         {
+            // A login is already running (the done key still reaches here while the button is off).
+            if (!login.IsEnabled) return;
             login.IsEnabled = false;
 
             exito = false;
             string credenciales = JsonConvert.SerializeObject(new { nempresa = empresa.Text, usuario = user.Text, clave = pass.Text });
+
+            // Procesar replaces App.Configuracion, so the company in use is read before the request.
+            string oldEmpresa = App.Configuracion.Empresa;
 
             loading.IsVisible = true;
             if (await HttpService.EnviarDatos(App.Configuracion.URLLogin, credenciales, this, Procesar))
             {
                 if (exito)
                 {
-                    string oldEmpresa = App.Configuracion.Empresa;
-
                     App.Configuracion.Empresa = empresa.Text;
 
                     if (App.Configuracion.InvertirCampos)
@@ -165,7 +169,8 @@ namespace TeldaRa.Views
                             return new VistaPrincipal(App.Configuracion, datos, depositos);
                         });
                     }
-                    await Navigation.PushAsync(nextPage);
+                    // A page kept from before the session expired is still under this one.
+                    if (!Navigation.NavigationStack.Contains(nextPage)) await Navigation.PushAsync(nextPage);
                     Navigation.RemovePage(this);
                 }
             }
