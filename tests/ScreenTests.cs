@@ -112,6 +112,11 @@ namespace Tests
 				"R-100 - Remera lisa / Cantidad total encontrada/buscada: 3/3",
 				"P-200 - Pantalon jean / Cantidad total encontrada/buscada: 1/1",
 				"C-300 - Campera / Cantidad total encontrada/buscada: 1/0" }, User.Rows ());
+			// Finishing drops the article only scanning added; the next pass adds it again.
+			Finish ();
+			Assert.Equal (2, User.Rows ().Count);
+			User.Scan ("125% (5/4)");
+			Assert.Contains ("C-300 - Campera / Cantidad total encontrada/buscada: 1/0", User.Rows ());
 			HostActivity.Ui (Screen.Back);
 			User.Answer ("Aceptar");
 
@@ -123,6 +128,17 @@ namespace Tests
 			Assert.Equal (new [] { "R-100 - Remera lisa / Rojo", "C-300 - Campera / Negro" }, User.Rows ());
 			User.Scan ("100% (2/2)");
 			Assert.Empty (User.Rows ());
+			// Each pass looks for every pair again.
+			Finish ();
+			User.Scan ("100% (2/2)");
+			Finish ();
+			Assert.Equal (2, User.Rows ().Count);
+		}
+
+		static void Finish ()
+		{
+			User.Tap ("Finalizar");
+			User.Answer ("Aceptar");
 		}
 
 		[Fact]
@@ -182,6 +198,26 @@ namespace Tests
 			User.WaitFor<VistaBuscarArticulos> ();
 			User.Scan ("2");
 			Assert.Equal (new [] { "Pantalon jean / Cantidad total: 1", "Campera / Cantidad total: 1" }, User.Rows ());
+		}
+
+		[Fact]
+		public void ADepotSearchThatCannotReachTheServiceLeavesTheFilterPageUsable ()
+		{
+			User.Ready ();
+			User.Pick (0, "Central");
+			User.Tap ("Buscar Articulos");
+			User.Answer ("Varios");
+			User.WaitFor<VistaElegirFiltros> ();
+			Service.Down ();
+			try {
+				User.Tap ("Buscar");
+				User.Answer ("Cancelar");
+				Assert.Contains ("Error al comunicarse con el servidor", User.Answer ("Aceptar"));
+				Assert.All (HostActivity.Ui (() => User.Page.Descendants ().OfType<Button> ().Select (b => b.IsEnabled).ToList ()), Assert.True);
+				Assert.False (HostActivity.Ui (() => User.Page.Descendants ().OfType<Label> ().Single (l => l.Text == "Cargando...").IsVisible));
+			} finally {
+				Service.Up ();
+			}
 		}
 
 		[Fact]

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Text.RegularExpressions;
 using TalviRio;
 using TeldaRa.Views;
@@ -19,6 +20,21 @@ namespace Tests
 			Assert.Contains ("<Iniciar Sesión>", screen);
 			Assert.True (Veldaria.Singleton.IsInOpenConnection);
 			Reader.WaitUntil (() => Veldaria.Singleton.ConnectionState == Veldaria.ConnectionStates.Connected);
+		}
+
+		[Fact]
+		public void AnAppThatCannotMakeItsFolderCloses ()
+		{
+			var folder = "/storage/emulated/0/StockInteligente";
+			Directory.CreateDirectory (folder);
+			Directory.Move (folder, folder + ".kept");
+			File.WriteAllText (folder, "");
+			try {
+				Assert.True (Phone.Phone.Start ().Activity.IsFinishing);
+			} finally {
+				File.Delete (folder);
+				Directory.Move (folder + ".kept", folder);
+			}
 		}
 	}
 }

@@ -43,6 +43,11 @@ namespace Android.App
 
 		public Application Application => application ?? (application = new Application ());
 
+		/// <summary>Set by Finish: the activity is done, and Android destroys it.</summary>
+		public bool IsFinishing { get; private set; }
+
+		public void Finish () => IsFinishing = true;
+
 		protected virtual void OnCreate (Android.OS.Bundle savedInstanceState) { }
 		protected virtual void OnResume () { }
 		protected virtual void OnPause () { }

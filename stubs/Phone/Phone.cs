@@ -1,5 +1,5 @@
 // Stand-in for the phone that runs the app. It starts MainActivity as Android does (OnCreate, then
-// OnResume), shows the current page as text after each command, and takes the user's commands from
+// OnResume; an activity that finishes in OnCreate is destroyed instead), shows the current page as text after each command, and takes the user's commands from
 // standard input, so a run can be piped. `quit` (or the end of the input) pauses and destroys the
 // activity. The screen lists each thing the user can touch with a number:
 //   tap N | type N TEXT | done N (the keyboard's done key) | pick N CHOICE | toggle N | set N VALUE
@@ -35,7 +35,8 @@ namespace Phone
 			Looper.MainLooper.Run (() => {
 				phone.Activity = new MainActivity ();
 				Lifecycle (phone.Activity, "OnCreate", new object [] { null });
-				Lifecycle (phone.Activity, "OnResume");
+				// An activity that finished in OnCreate is destroyed, not resumed.
+				Lifecycle (phone.Activity, phone.Activity.IsFinishing ? "OnDestroy" : "OnResume");
 			});
 			return phone;
 		}
@@ -285,6 +286,10 @@ namespace Phone
 		{
 			Console.OutputEncoding = Encoding.UTF8;
 			var phone = Phone.Start ();
+			if (phone.Activity.IsFinishing) {
+				Console.WriteLine ("(the app closed)");
+				return;
+			}
 			Console.Write (phone.Show ());
 			string line;
 			while ((line = Console.ReadLine ()) != null) {

@@ -53,7 +53,7 @@ namespace TeldaRa.Droid
             // Toolbar and tab layouts must be set before base.OnCreate.
             global::Xamarin.Forms.Platform.Android.FormsAppCompatActivity.TabLayoutResource = Resource.Layout.Tabbar;
             global::Xamarin.Forms.Platform.Android.FormsAppCompatActivity.ToolbarResource = Resource.Layout.Toolbar;
-            // Startup exceptions are only written to the console and not rethrown.
+            // A startup exception is written to the console and the activity finishes.
             try
             {
                 base.OnCreate(savedInstanceState);
@@ -68,6 +68,7 @@ namespace TeldaRa.Droid
                 Console.WriteLine("main Exception: " + e);
                 Console.WriteLine(e.StackTrace);
                 Console.WriteLine("will exit");
+                Finish();
             }
         }
 

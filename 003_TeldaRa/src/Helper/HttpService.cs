@@ -72,7 +72,7 @@ namespace TeldaRa.Helper
 
             try
             {
-                var client = new WebClient();
+                using var client = new WebClient();
                 client.Encoding = Encoding.UTF8;
                 var nvc = new NameValueCollection();
                 nvc.Add("datos", textoAEnviar);

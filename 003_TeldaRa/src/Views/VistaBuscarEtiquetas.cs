@@ -551,7 +551,7 @@ namespace TeldaRa.Views
         /// When live adding is off, pausing is the point where pending reads become visible; the
         /// list is emptied only after all have been shown.
         /// </summary>
-        protected async void PausarInventario()
+        protected async Task PausarInventario()
         {
             Escaner.PausarEscaneo();
 
@@ -684,12 +684,12 @@ namespace TeldaRa.Views
 
         /// <summary>
         /// Pauses first so pending reads are listed and no reads change the list while it is
-        /// serialized.
+        /// serialized; the pause's own popup is gone before the send shows it.
         /// </summary>
         protected async void SendTags(int operacion)
         {
+            await PausarInventario();
             await ShowPopup(loadingPopup);
-            PausarInventario();
 
             string url = configuracion.URLEtiquetas.Trim();
             var operacionString = operacion.ToString();

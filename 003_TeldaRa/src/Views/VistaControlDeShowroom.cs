@@ -120,9 +120,8 @@ namespace TeldaRa.Views
 
         protected override string TagCount()
         {
-            // An empty expected list makes the total zero, so this division yields a non-finite
-            // value before the cast.
-            int porcentaje = (int)Math.Round((double)(100 * FoundTagCount) / cantidadTotalBuscada);
+            // An empty expected list makes the total zero, shown as 0%.
+            int porcentaje = cantidadTotalBuscada == 0 ? 0 : (int)Math.Round((double)(100 * FoundTagCount) / cantidadTotalBuscada);
             return porcentaje + "% (" + FoundTagCount + "/" + cantidadTotalBuscada + ")";
         }
 
@@ -132,8 +131,8 @@ namespace TeldaRa.Views
         }
 
         /// <summary>
-        /// Stopping clears the pending tag sets and shows again every entry marked found, so the
-        /// list can be rebuilt for the next pass.
+        /// Stopping clears the pending tag sets and shows again every entry marked found, unmarked,
+        /// so the list can be rebuilt for the next pass.
         /// </summary>
         protected override void DetenerEscaneo()
         {
@@ -146,6 +145,7 @@ namespace TeldaRa.Views
             {
                 if(item.FueEncontrado)
                 {
+                    item.FueEncontrado = false;
                     AddCell(item.TagDataCell);
                 }
             }

@@ -90,8 +90,8 @@ namespace TeldaRa.Views
 
         protected override string TagCount()
         {
-            // A zero expected total makes this division yield a non-finite value before the cast.
-            int porcentaje = (int)Math.Round((double)(100 * FoundTagCount) / cantidadTotalBuscada);
+            // A zero expected total is shown as 0%.
+            int porcentaje = cantidadTotalBuscada == 0 ? 0 : (int)Math.Round((double)(100 * FoundTagCount) / cantidadTotalBuscada);
             return porcentaje + "% (" + FoundTagCount + "/" + cantidadTotalBuscada + ")";
         }
 
@@ -115,6 +115,7 @@ namespace TeldaRa.Views
                 if(art.CantidadBuscadaTotal==0)
                 {
                     RemoveCell(art.TagDataCell);
+                    epcToArticulo.Remove(art.CodigoString);
                 }
                 else
                 {

@@ -140,14 +140,15 @@ namespace TeldaRa.Views
 
                     await this.Navigation.PushAsync(new TeldaRa.Views.BuscarArticulos.VistaBuscarArticulosDeposito(filtros, configuracion, datos, items));
 
-                    // These lines are skipped if the download or navigation throws, so after an
-                    // error the buttons stay disabled and "Cargando..." stays visible.
                     this.buscar.IsEnabled = this.verLista.IsEnabled = true;
                     this.Cargando.IsVisible = false;
                 }
             }
             catch (Exception ex)
             {
+                // The download or navigation failed: the page is usable again.
+                this.buscar.IsEnabled = this.verLista.IsEnabled = true;
+                this.Cargando.IsVisible = false;
                 await this.DisplayAlert("Error", ex.Message, "Aceptar");
             }
         }
