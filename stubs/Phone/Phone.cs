@@ -1,6 +1,6 @@
 // Stand-in for the phone that runs the app. It starts MainActivity as Android does (OnCreate, then
-// OnResume; an activity that finishes in OnCreate is destroyed instead), shows the current page as text after each command, and takes the user's commands from
-// standard input, so a run can be piped. `quit` (or the end of the input) pauses and destroys the
+// OnResume; an activity that finishes in OnCreate is destroyed instead), shows the current page as
+// text after each command, and takes the user's commands from standard input, so a run can be piped. `quit` (or the end of the input) pauses and destroys the
 // activity. The screen lists each thing the user can touch with a number:
 //   tap N | type N TEXT | done N (the keyboard's done key) | pick N CHOICE | toggle N | set N VALUE
 //   answer CHOICE (the dialog's button, by number or text) | back | wait SECONDS | show | quit
