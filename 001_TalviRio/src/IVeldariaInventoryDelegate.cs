@@ -287,7 +287,7 @@ namespace TalviRio {
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/dratanex/api/VeldariaInventoryDelegateImplementor", "()V"),
 				JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.target = target;
 		}
 

@@ -28,9 +28,9 @@ namespace TalviRio {
 			// nonvirtually on ThresholdClass instead. A virtual call would reach the subclass's
 			// Java peer, return into the managed override, and loop if that override calls base.
 			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeConnectionStateListener_Lcom_dratanex_api_Veldaria_ConnectionStateListener_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_removeConnectionStateListener_Lcom_dratanex_api_Veldaria_ConnectionStateListener_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeConnectionStateListener", "(Lcom/dratanex/api/Veldaria$ConnectionStateListener;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeConnectionStateListener", "(Lcom/dratanex/api/Veldaria$ConnectionStateListener;)V"), __args);
 		}
 #pragma warning disable 0169
 		/// <summary>
@@ -72,9 +72,9 @@ namespace TalviRio {
 			__args [0] = new JValue (p0);
 
 			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeInventoryStateListener_Ljava_lang_Object_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_removeInventoryStateListener_Ljava_lang_Object_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeInventoryStateListener", "(Ljava/lang/Object;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeInventoryStateListener", "(Ljava/lang/Object;)V"), __args);
 		}
 #pragma warning disable 0169
 		static Delegate GetRemoveInventoryStateListener_Ljava_lang_Object_Handler ()
@@ -107,9 +107,9 @@ namespace TalviRio {
 			// TransferLocalRef hands the local reference returned by the call to the wrapper,
 			// which releases it. A null Java result gives null.
 			if (((object) this).GetType () == ThresholdType)
-				__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_reportConnectionStateAndBatteryInfoPeriodically_Lcom_dratanex_api_Veldaria_ReportConnectionStateAndBatteryInfoPeriodicallyCallback_, __args), JniHandleOwnership.TransferLocalRef);
+				__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_reportConnectionStateAndBatteryInfoPeriodically_Lcom_dratanex_api_Veldaria_ReportConnectionStateAndBatteryInfoPeriodicallyCallback_, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reportConnectionStateAndBatteryInfoPeriodically", "(Lcom/dratanex/api/Veldaria$ReportConnectionStateAndBatteryInfoPeriodicallyCallback;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+				__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reportConnectionStateAndBatteryInfoPeriodically", "(Lcom/dratanex/api/Veldaria$ReportConnectionStateAndBatteryInfoPeriodicallyCallback;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 #pragma warning disable 0169
@@ -143,9 +143,9 @@ namespace TalviRio {
 			// There are no parameters, so no argument block is built, matching the "()V"
 			// signature.
 			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_repromptForAutomaticFirmwareUpdateIfAvailable);
+				JNIEnv.CallVoidMethod  (Handle, id_repromptForAutomaticFirmwareUpdateIfAvailable);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "repromptForAutomaticFirmwareUpdateIfAvailable", "()V"));
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "repromptForAutomaticFirmwareUpdateIfAvailable", "()V"));
 		}
 #pragma warning disable 0169
 		static Delegate GetRepromptForAutomaticFirmwareUpdateIfAvailableHandler ()
@@ -176,9 +176,9 @@ namespace TalviRio {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_requiresFirmwareVersion_Ljava_lang_String_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_requiresFirmwareVersion_Ljava_lang_String_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "requiresFirmwareVersion", "(Ljava/lang/String;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "requiresFirmwareVersion", "(Ljava/lang/String;)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -211,9 +211,9 @@ namespace TalviRio {
 			__args [0] = new JValue (p0);
 
 			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_resetGrokker_Lcom_dratanex_api_Veldaria_ResetGrokkerCompletion_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_resetGrokker_Lcom_dratanex_api_Veldaria_ResetGrokkerCompletion_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "resetGrokker", "(Lcom/dratanex/api/Veldaria$ResetGrokkerCompletion;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "resetGrokker", "(Lcom/dratanex/api/Veldaria$ResetGrokkerCompletion;)V"), __args);
 		}
 #pragma warning disable 0169
 		static Delegate GetResetGrokker_Lcom_dratanex_api_Veldaria_ResetGrokkerCompletion_Handler ()
@@ -242,9 +242,9 @@ namespace TalviRio {
 			__args [0] = new JValue (p0);
 
 			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setAudioJackLocation_Lcom_dratanex_api_Veldaria_AudioJackLocation_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_setAudioJackLocation_Lcom_dratanex_api_Veldaria_AudioJackLocation_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAudioJackLocation", "(Lcom/dratanex/api/Veldaria$AudioJackLocation;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAudioJackLocation", "(Lcom/dratanex/api/Veldaria$AudioJackLocation;)V"), __args);
 		}
 #pragma warning disable 0169
 		static Delegate GetSetAudioJackLocation_Lcom_dratanex_api_Veldaria_AudioJackLocation_Handler ()
@@ -277,9 +277,9 @@ namespace TalviRio {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setFoundItemSound_arrayLcom_dratanex_api_Veldaria_SpeakerTone_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setFoundItemSound_arrayLcom_dratanex_api_Veldaria_SpeakerTone_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFoundItemSound", "([Lcom/dratanex/api/Veldaria$SpeakerTone;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFoundItemSound", "([Lcom/dratanex/api/Veldaria$SpeakerTone;)V"), __args);
 			} finally {
 				// Copying back makes changes Java made to the elements visible in the caller's
 				// array. With p0 null there is no array to copy or delete.
@@ -323,9 +323,9 @@ namespace TalviRio {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setFoundLastItemSound_arrayLcom_dratanex_api_Veldaria_SpeakerTone_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setFoundLastItemSound_arrayLcom_dratanex_api_Veldaria_SpeakerTone_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFoundLastItemSound", "([Lcom/dratanex/api/Veldaria$SpeakerTone;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFoundLastItemSound", "([Lcom/dratanex/api/Veldaria$SpeakerTone;)V"), __args);
 			} finally {
 				// The copy-back and release happen only for a non-null p0, mirroring the
 				// allocation above.
@@ -364,9 +364,9 @@ namespace TalviRio {
 			__args [0] = new JValue (p0);
 
 			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setGeigerCounterSound_Lcom_dratanex_api_Veldaria_GeigerCounterSound_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_setGeigerCounterSound_Lcom_dratanex_api_Veldaria_GeigerCounterSound_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGeigerCounterSound", "(Lcom/dratanex/api/Veldaria$GeigerCounterSound;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGeigerCounterSound", "(Lcom/dratanex/api/Veldaria$GeigerCounterSound;)V"), __args);
 		}
 #pragma warning disable 0169
 		static Delegate GetSetGeigerCounterSound_Lcom_dratanex_api_Veldaria_GeigerCounterSound_Handler ()

@@ -309,7 +309,7 @@ namespace TalviRio {
 				// One slot is allocated because the signature `(Z)V` takes exactly one boolean.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_exec_Z, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_exec_Z, __args);
 			}
 
 		}
@@ -413,7 +413,7 @@ namespace TalviRio {
 				__args [10] = new JValue (p10);
 				__args [11] = new JValue (p11);
 				__args [12] = new JValue (native_p12);
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_exec_Lcom_dratanex_api_Veldaria_ConnectionStates_Lcom_dratanex_api_Veldaria_OngoingOperations_ZZZZZZZZZILjava_lang_String_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_exec_Lcom_dratanex_api_Veldaria_ConnectionStates_Lcom_dratanex_api_Veldaria_OngoingOperations_ZZZZZZZZZILjava_lang_String_, __args);
 				// The string's local reference is released here, after the Java method has
 				// finished with it.
 				JNIEnv.DeleteLocalRef (native_p12);
@@ -490,7 +490,7 @@ namespace TalviRio {
 					id_exec_Lcom_dratanex_api_Veldaria_GrokkerPasswordReturnValues_ = JNIEnv.GetMethodID (class_ref, "exec", "(Lcom/dratanex/api/Veldaria$GrokkerPasswordReturnValues;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_exec_Lcom_dratanex_api_Veldaria_GrokkerPasswordReturnValues_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_exec_Lcom_dratanex_api_Veldaria_GrokkerPasswordReturnValues_, __args);
 			}
 
 		}
@@ -566,7 +566,7 @@ namespace TalviRio {
 					id_exec_Z = JNIEnv.GetMethodID (class_ref, "exec", "(Z)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_exec_Z, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_exec_Z, __args);
 			}
 
 		}

@@ -17,7 +17,7 @@ namespace TalviRio
 			static IntPtr java_class_ref = JNIEnv.FindClass ("com/dratanex/api/Veldaria$LoadUpdateWithNameCompletion");
 
 			public ILoadUpdateWithNameCompletionInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
-			{IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			{IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				// The class from GetObjectClass is only a local reference, valid until the current
 				// native frame returns, so a global reference is kept for later method lookups.
 				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
@@ -52,7 +52,7 @@ namespace TalviRio
 				// One JNI argument slot on the stack, so no heap allocation per call.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_updateLoaded_Z, __args);
+				JNIEnv.CallVoidMethod (Handle, id_updateLoaded_Z, __args);
 			}
 
 		}
@@ -101,7 +101,7 @@ namespace TalviRio
 			}
 
 			public ILoadUpdatesFromChannelCompletionInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
-			{IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			{IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				// A global reference keeps the runtime class usable across threads and frames; it
 				// is released in Dispose.
 				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
@@ -142,7 +142,7 @@ namespace TalviRio
 				IntPtr native_p0 = global::Android.Runtime.JavaList<VeldariaFirmwareUpdateInfo>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_exec_Ljava_util_ArrayList_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_exec_Ljava_util_ArrayList_, __args);
 				// The list was created as a local reference only for this call, so it is released
 				// once Java returns; keeping it would leak one local reference per callback.
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -194,7 +194,7 @@ namespace TalviRio
 			}
 
 			public ILoggingCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
-			{IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			{IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				// A global reference keeps the runtime class usable across threads and frames; it
 				// is released in Dispose.
 				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
@@ -235,7 +235,7 @@ namespace TalviRio
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_log_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_log_Ljava_lang_String_, __args);
 				// Releases the string local reference made for this call; many log lines in one
 				// native frame would otherwise fill the local reference table.
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -334,7 +334,7 @@ namespace TalviRio
 			{
 				// A non-zero handle means a derived constructor already created the Java object,
 				// so no second instance is made.
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
 
 				try {
@@ -344,7 +344,7 @@ namespace TalviRio
 						SetHandle (
 								JNIEnv.StartCreateInstance (GetType (), "()V", new JValue [] {}),
 								JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+						JNIEnv.FinishCreateInstance (Handle, "()V");
 						return;
 					}
 
@@ -355,7 +355,7 @@ namespace TalviRio
 					SetHandle (
 							JNIEnv.StartCreateInstance (class_ref, id_ctor, new JValue [] {}),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 				} finally {
 				}
 			}

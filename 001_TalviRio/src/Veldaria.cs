@@ -52,9 +52,9 @@ namespace TalviRio
 				// so the Java base method is called nonvirtually on ThresholdClass. That method ID
 				// is resolved on every call rather than cached.
 				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isGrokkerAuthenticationRequired);
+					return JNIEnv.CallBooleanMethod (Handle, id_isGrokkerAuthenticationRequired);
 				else
-					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isGrokkerAuthenticationRequired", "()Z"));
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isGrokkerAuthenticationRequired", "()Z"));
 			}
 		}
 
@@ -90,9 +90,9 @@ namespace TalviRio
 				// Nonvirtual dispatch for managed subclasses keeps this getter from calling back
 				// into its own override.
 				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isInOpenConnection);
+					return JNIEnv.CallBooleanMethod (Handle, id_isInOpenConnection);
 				else
-					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isInOpenConnection", "()Z"));
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isInOpenConnection", "()Z"));
 			}
 		}
 
@@ -147,9 +147,9 @@ namespace TalviRio
 				// A subclass calls the Java base nonvirtually to avoid re-entering its own managed
 				// override.
 				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isUpdateInProgress);
+					return JNIEnv.CallBooleanMethod (Handle, id_isUpdateInProgress);
 				else
-					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isUpdateInProgress", "()Z"));
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isUpdateInProgress", "()Z"));
 			}
 		}
 
@@ -184,9 +184,9 @@ namespace TalviRio
 				// Exact-type check chooses virtual dispatch. Otherwise the base Java method is
 				// called nonvirtually.
 				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isUpdateRequired);
+					return JNIEnv.CallBooleanMethod (Handle, id_isUpdateRequired);
 				else
-					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isUpdateRequired", "()Z"));
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isUpdateRequired", "()Z"));
 			}
 		}
 
@@ -275,9 +275,9 @@ namespace TalviRio
 				// Nonvirtual for subclasses so a managed override of the getter does not call
 				// itself.
 				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLoggingStatus);
+					return JNIEnv.CallIntMethod (Handle, id_getLoggingStatus);
 				else
-					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLoggingStatus", "()I"));
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLoggingStatus", "()I"));
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.dratanex.api']/class[@name='Veldaria']/method[@name='setLoggingStatus' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -293,9 +293,9 @@ namespace TalviRio
 				// The same exact-type rule as the getter applies. A subclass setter reaches the
 				// Java base nonvirtually.
 				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setLoggingStatus_I, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setLoggingStatus_I, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLoggingStatus", "(I)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLoggingStatus", "(I)V"), __args);
 			}
 		}
 
@@ -348,9 +348,9 @@ namespace TalviRio
 					id_getLoggingTimestamp = JNIEnv.GetMethodID (class_ref, "getLoggingTimestamp", "()Z");
 				// Virtual call for the exact type, nonvirtual otherwise, to avoid recursion.
 				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_getLoggingTimestamp);
+					return JNIEnv.CallBooleanMethod (Handle, id_getLoggingTimestamp);
 				else
-					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLoggingTimestamp", "()Z"));
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLoggingTimestamp", "()Z"));
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.dratanex.api']/class[@name='Veldaria']/method[@name='setLoggingTimestamp' and count(parameter)=1 and parameter[1][@type='boolean']]"
@@ -366,9 +366,9 @@ namespace TalviRio
 				// A subclass must not dispatch virtually here, or Java would route back into the
 				// managed override.
 				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setLoggingTimestamp_Z, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setLoggingTimestamp_Z, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLoggingTimestamp", "(Z)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLoggingTimestamp", "(Z)V"), __args);
 			}
 		}
 
@@ -403,9 +403,9 @@ namespace TalviRio
 					id_getMaxPower = JNIEnv.GetMethodID (class_ref, "getMaxPower", "()D");
 				// The subclass path calls the Java base nonvirtually.
 				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallDoubleMethod (((global::Java.Lang.Object) this).Handle, id_getMaxPower);
+					return JNIEnv.CallDoubleMethod (Handle, id_getMaxPower);
 				else
-					return JNIEnv.CallNonvirtualDoubleMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMaxPower", "()D"));
+					return JNIEnv.CallNonvirtualDoubleMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMaxPower", "()D"));
 			}
 		}
 
@@ -439,9 +439,9 @@ namespace TalviRio
 					id_getMaxSensitivity = JNIEnv.GetMethodID (class_ref, "getMaxSensitivity", "()I");
 				// Nonvirtual for managed subclasses, virtual otherwise.
 				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getMaxSensitivity);
+					return JNIEnv.CallIntMethod (Handle, id_getMaxSensitivity);
 				else
-					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMaxSensitivity", "()I"));
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMaxSensitivity", "()I"));
 			}
 		}
 
@@ -475,9 +475,9 @@ namespace TalviRio
 					id_getMaxTonesInSound = JNIEnv.GetMethodID (class_ref, "getMaxTonesInSound", "()I");
 				// Exact-type check prevents re-entering an override.
 				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getMaxTonesInSound);
+					return JNIEnv.CallIntMethod (Handle, id_getMaxTonesInSound);
 				else
-					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMaxTonesInSound", "()I"));
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMaxTonesInSound", "()I"));
 			}
 		}
 
@@ -511,9 +511,9 @@ namespace TalviRio
 					id_getNumVolumeLevels = JNIEnv.GetMethodID (class_ref, "getNumVolumeLevels", "()I");
 				// A subclass reaches the Java base through a nonvirtual call.
 				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getNumVolumeLevels);
+					return JNIEnv.CallIntMethod (Handle, id_getNumVolumeLevels);
 				else
-					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNumVolumeLevels", "()I"));
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNumVolumeLevels", "()I"));
 			}
 		}
 
@@ -549,9 +549,9 @@ namespace TalviRio
 				// GetString copies the Java string and, with TransferLocalRef, releases the local
 				// reference. A null Java result maps to a null managed string.
 				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getReaderDescription), JniHandleOwnership.TransferLocalRef);
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getReaderDescription), JniHandleOwnership.TransferLocalRef);
 				else
-					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReaderDescription", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReaderDescription", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -587,9 +587,9 @@ namespace TalviRio
 				// Both branches take ownership of the returned local reference so it is not
 				// leaked.
 				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getReaderHardwareModel), JniHandleOwnership.TransferLocalRef);
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getReaderHardwareModel), JniHandleOwnership.TransferLocalRef);
 				else
-					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReaderHardwareModel", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReaderHardwareModel", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -623,9 +623,9 @@ namespace TalviRio
 					id_getReaderHardwareRevision = JNIEnv.GetMethodID (class_ref, "getReaderHardwareRevision", "()I");
 				// Virtual for the exact type, nonvirtual for subclasses.
 				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getReaderHardwareRevision);
+					return JNIEnv.CallIntMethod (Handle, id_getReaderHardwareRevision);
 				else
-					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReaderHardwareRevision", "()I"));
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReaderHardwareRevision", "()I"));
 			}
 		}
 
@@ -662,9 +662,9 @@ namespace TalviRio
 				// GetObject wraps or reuses the managed peer and consumes the local reference
 				// through TransferLocalRef.
 				if (((object) this).GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.Veldaria.ReaderHardwareTypes> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getReaderHardwareType), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.Veldaria.ReaderHardwareTypes> (JNIEnv.CallObjectMethod (Handle, id_getReaderHardwareType), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.Veldaria.ReaderHardwareTypes> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReaderHardwareType", "()Lcom/dratanex/api/Veldaria$ReaderHardwareTypes;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.Veldaria.ReaderHardwareTypes> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReaderHardwareType", "()Lcom/dratanex/api/Veldaria$ReaderHardwareTypes;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -698,9 +698,9 @@ namespace TalviRio
 					id_getReaderProtocolVersion = JNIEnv.GetMethodID (class_ref, "getReaderProtocolVersion", "()I");
 				// A subclass avoids recursion by calling nonvirtually.
 				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getReaderProtocolVersion);
+					return JNIEnv.CallIntMethod (Handle, id_getReaderProtocolVersion);
 				else
-					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReaderProtocolVersion", "()I"));
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReaderProtocolVersion", "()I"));
 			}
 		}
 
@@ -734,9 +734,9 @@ namespace TalviRio
 					id_getReaderSerialNumber = JNIEnv.GetMethodID (class_ref, "getReaderSerialNumber", "()I");
 				// Exact-type virtual call, otherwise a nonvirtual base call.
 				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getReaderSerialNumber);
+					return JNIEnv.CallIntMethod (Handle, id_getReaderSerialNumber);
 				else
-					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReaderSerialNumber", "()I"));
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReaderSerialNumber", "()I"));
 			}
 		}
 
@@ -771,9 +771,9 @@ namespace TalviRio
 				// A managed subclass calls the Java base nonvirtually so its own override is not
 				// re-entered.
 				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getRequiredProtocolVersion);
+					return JNIEnv.CallIntMethod (Handle, id_getRequiredProtocolVersion);
 				else
-					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRequiredProtocolVersion", "()I"));
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRequiredProtocolVersion", "()I"));
 			}
 		}
 

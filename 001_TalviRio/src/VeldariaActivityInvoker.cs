@@ -37,7 +37,7 @@ namespace TalviRio
 
             // A virtual call is used here because the wrapper has no override of its own that it
             // could loop back into.
-            return JNIEnv.CallBooleanMethod(((global::Java.Lang.Object)this).Handle, id_veldariaShouldHandleRotation);
+            return JNIEnv.CallBooleanMethod(Handle, id_veldariaShouldHandleRotation);
 
         }
     }

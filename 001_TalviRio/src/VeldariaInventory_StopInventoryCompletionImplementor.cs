@@ -22,7 +22,7 @@ namespace TalviRio {
 					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/dratanex/api/VeldariaInventory_StopInventoryCompletionImplementor", "()V"),
 					JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				this.completion = completion;
 			}
 

@@ -41,9 +41,9 @@ namespace TalviRio {
 				// override through the native callback and recurse. The nonvirtual call on
 				// ThresholdClass avoids this by reaching the Java implementation directly.
 				if (((object) this).GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withSetListenBeforeTalk_Z, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withSetListenBeforeTalk_Z, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSetListenBeforeTalk", "(Z)Lcom/dratanex/api/VeldariaRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSetListenBeforeTalk", "(Z)Lcom/dratanex/api/VeldariaRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -94,9 +94,9 @@ namespace TalviRio {
 				// The branch on the exact type keeps a managed override from being re-entered
 				// through the Java dispatch.
 				if (((object) this).GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withSingleFindContinueInventory_Z, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withSingleFindContinueInventory_Z, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSingleFindContinueInventory", "(Z)Lcom/dratanex/api/VeldariaRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSingleFindContinueInventory", "(Z)Lcom/dratanex/api/VeldariaRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -137,9 +137,9 @@ namespace TalviRio {
 				__args [0] = new JValue (p0);
 				// This is the same virtual versus nonvirtual choice as the other builder setters.
 				if (((object) this).GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withSingleFindMode_Z, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withSingleFindMode_Z, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSingleFindMode", "(Z)Lcom/dratanex/api/VeldariaRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSingleFindMode", "(Z)Lcom/dratanex/api/VeldariaRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 #pragma warning disable 0169
@@ -183,9 +183,9 @@ namespace TalviRio {
 				// The result from either branch goes into one local variable so there is a single
 				// return point.
 				if (((object) this).GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withSingleFindRampPowerMode_Lcom_dratanex_api_VeldariaRfidConfiguration_SingleFindRampPowerModes_, __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withSingleFindRampPowerMode_Lcom_dratanex_api_VeldariaRfidConfiguration_SingleFindRampPowerModes_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSingleFindRampPowerMode", "(Lcom/dratanex/api/VeldariaRfidConfiguration$SingleFindRampPowerModes;)Lcom/dratanex/api/VeldariaRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSingleFindRampPowerMode", "(Lcom/dratanex/api/VeldariaRfidConfiguration$SingleFindRampPowerModes;)Lcom/dratanex/api/VeldariaRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
@@ -226,9 +226,9 @@ namespace TalviRio {
 				__args [0] = new JValue (p0);
 				global::TalviRio.VeldariaRfidConfiguration.Builder __ret;
 				if (((object) this).GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withSoundType_Lcom_dratanex_api_VeldariaRfidConfiguration_SoundTypes_, __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withSoundType_Lcom_dratanex_api_VeldariaRfidConfiguration_SoundTypes_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSoundType", "(Lcom/dratanex/api/VeldariaRfidConfiguration$SoundTypes;)Lcom/dratanex/api/VeldariaRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withSoundType", "(Lcom/dratanex/api/VeldariaRfidConfiguration$SoundTypes;)Lcom/dratanex/api/VeldariaRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
@@ -269,9 +269,9 @@ namespace TalviRio {
 				// The value goes to Java exactly as given; this wrapper does no range check.
 				__args [0] = new JValue (p0);
 				if (((object) this).GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_withVolume_D, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallObjectMethod  (Handle, id_withVolume_D, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withVolume", "(D)Lcom/dratanex/api/VeldariaRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::TalviRio.VeldariaRfidConfiguration.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withVolume", "(D)Lcom/dratanex/api/VeldariaRfidConfiguration$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -371,7 +371,7 @@ namespace TalviRio {
 						id_getInternalCode = JNIEnv.GetMethodID (class_ref, "getInternalCode", "()I");
 					// The code is read from the Java constant each time and is not cached on the
 					// managed side.
-					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getInternalCode);
+					return JNIEnv.CallIntMethod (Handle, id_getInternalCode);
 				}
 			}
 
@@ -511,7 +511,7 @@ namespace TalviRio {
 				get {
 					if (id_getInternalCode == IntPtr.Zero)
 						id_getInternalCode = JNIEnv.GetMethodID (class_ref, "getInternalCode", "()I");
-					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getInternalCode);
+					return JNIEnv.CallIntMethod (Handle, id_getInternalCode);
 				}
 			}
 

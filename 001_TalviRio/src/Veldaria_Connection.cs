@@ -220,7 +220,7 @@ namespace TalviRio {
 					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/dratanex/api/Veldaria_ReportConnectionStateAndBatteryInfoPeriodicallyCallbackImplementor", "()V"),
 					JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				this.handler = handler;
 			}
 

@@ -24,7 +24,7 @@ namespace TalviRio {
 			{
 				// Finishes the Java construction begun in the base call; the handle is only usable
 				// as a Java object after this.
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				this.sender = sender;
 			}
 
