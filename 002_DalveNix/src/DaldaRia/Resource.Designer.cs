@@ -9,484 +9,484 @@ namespace DaldaRia
 		public class String
 		{
 			
-			// aapt resource value: 0x7f0b0026
+			// aapt resource value: 0x7f080026
 			public static int VeldariaAlertCancel = 2131230758;
 			
-			// aapt resource value: 0x7f0b0027
+			// aapt resource value: 0x7f080027
 			public static int VeldariaAlertOk = 2131230759;
 			
-			// aapt resource value: 0x7f0b0028
+			// aapt resource value: 0x7f080028
 			public static int VeldariaAndroidAudioConfigurationBody = 2131230760;
 			
-			// aapt resource value: 0x7f0b0029
+			// aapt resource value: 0x7f080029
 			public static int VeldariaAndroidAudioConfigurationReconfigureButton = 2131230761;
 			
-			// aapt resource value: 0x7f0b002a
+			// aapt resource value: 0x7f08002a
 			public static int VeldariaAndroidAudioConfigurationSourceAuto = 2131230762;
 			
-			// aapt resource value: 0x7f0b002b
+			// aapt resource value: 0x7f08002b
 			public static int VeldariaAndroidAudioConfigurationSourceLocal = 2131230763;
 			
-			// aapt resource value: 0x7f0b002c
+			// aapt resource value: 0x7f08002c
 			public static int VeldariaAndroidAudioConfigurationSourceServer = 2131230764;
 			
-			// aapt resource value: 0x7f0b002d
+			// aapt resource value: 0x7f08002d
 			public static int VeldariaAndroidAudioConfigurationTitle = 2131230765;
 			
-			// aapt resource value: 0x7f0b002e
+			// aapt resource value: 0x7f08002e
 			public static int VeldariaAndroidAudioJackLocationAuto = 2131230766;
 			
-			// aapt resource value: 0x7f0b002f
+			// aapt resource value: 0x7f08002f
 			public static int VeldariaAndroidAudioJackLocationBottom = 2131230767;
 			
-			// aapt resource value: 0x7f0b0030
+			// aapt resource value: 0x7f080030
 			public static int VeldariaAndroidAudioJackLocationTitle = 2131230768;
 			
-			// aapt resource value: 0x7f0b0031
+			// aapt resource value: 0x7f080031
 			public static int VeldariaAndroidAudioJackLocationTop = 2131230769;
 			
-			// aapt resource value: 0x7f0b0032
+			// aapt resource value: 0x7f080032
 			public static int VeldariaAndroidAutoConfigBody = 2131230770;
 			
-			// aapt resource value: 0x7f0b0033
+			// aapt resource value: 0x7f080033
 			public static int VeldariaAndroidAutoConfigCompletedFailed = 2131230771;
 			
-			// aapt resource value: 0x7f0b0034
+			// aapt resource value: 0x7f080034
 			public static int VeldariaAndroidAutoConfigCompletedSuccess = 2131230772;
 			
-			// aapt resource value: 0x7f0b0035
+			// aapt resource value: 0x7f080035
 			public static int VeldariaAndroidAutoConfigTitle = 2131230773;
 			
-			// aapt resource value: 0x7f0b0036
+			// aapt resource value: 0x7f080036
 			public static int VeldariaAndroidAutoRotationOff = 2131230774;
 			
-			// aapt resource value: 0x7f0b0037
+			// aapt resource value: 0x7f080037
 			public static int VeldariaAndroidDeviceSpecificMessageSetButton = 2131230775;
 			
-			// aapt resource value: 0x7f0b0038
+			// aapt resource value: 0x7f080038
 			public static int VeldariaAndroidDeviceSpecificMessageTitle = 2131230776;
 			
-			// aapt resource value: 0x7f0b0039
+			// aapt resource value: 0x7f080039
 			public static int VeldariaAndroidNeedRecordAudioPermission = 2131230777;
 			
-			// aapt resource value: 0x7f0b003a
+			// aapt resource value: 0x7f08003a
 			public static int VeldariaAndroidVersionAlertAndroidModel = 2131230778;
 			
-			// aapt resource value: 0x7f0b003b
+			// aapt resource value: 0x7f08003b
 			public static int VeldariaAndroidVolumeBody = 2131230779;
 			
-			// aapt resource value: 0x7f0b003c
+			// aapt resource value: 0x7f08003c
 			public static int VeldariaAndroidVolumeTitle = 2131230780;
 			
-			// aapt resource value: 0x7f0b003d
+			// aapt resource value: 0x7f08003d
 			public static int VeldariaAndroidWaitingLoadingDeviceInfo = 2131230781;
 			
-			// aapt resource value: 0x7f0b003e
+			// aapt resource value: 0x7f08003e
 			public static int VeldariaAndroidWarning = 2131230782;
 			
-			// aapt resource value: 0x7f0b003f
+			// aapt resource value: 0x7f08003f
 			public static int VeldariaBatteryStateBatteryPercent = 2131230783;
 			
-			// aapt resource value: 0x7f0b0040
+			// aapt resource value: 0x7f080040
 			public static int VeldariaBatteryStateBusy = 2131230784;
 			
-			// aapt resource value: 0x7f0b0041
+			// aapt resource value: 0x7f080041
 			public static int VeldariaBatteryStateCharging = 2131230785;
 			
-			// aapt resource value: 0x7f0b0042
+			// aapt resource value: 0x7f080042
 			public static int VeldariaBatteryStateConnected = 2131230786;
 			
-			// aapt resource value: 0x7f0b0043
+			// aapt resource value: 0x7f080043
 			public static int VeldariaBatteryStateConnecting = 2131230787;
 			
-			// aapt resource value: 0x7f0b0044
+			// aapt resource value: 0x7f080044
 			public static int VeldariaBatteryStateFirmwareUpdate = 2131230788;
 			
-			// aapt resource value: 0x7f0b0045
+			// aapt resource value: 0x7f080045
 			public static int VeldariaBatteryStateFullyCharged = 2131230789;
 			
-			// aapt resource value: 0x7f0b0046
+			// aapt resource value: 0x7f080046
 			public static int VeldariaBatteryStateNotConnected = 2131230790;
 			
-			// aapt resource value: 0x7f0b0047
+			// aapt resource value: 0x7f080047
 			public static int VeldariaBatteryStateScanning = 2131230791;
 			
-			// aapt resource value: 0x7f0b0048
+			// aapt resource value: 0x7f080048
 			public static int VeldariaBatteryStateTemperatureTooHot = 2131230792;
 			
-			// aapt resource value: 0x7f0b0049
+			// aapt resource value: 0x7f080049
 			public static int VeldariaBatteryStateTemperatureWithin10 = 2131230793;
 			
-			// aapt resource value: 0x7f0b004a
+			// aapt resource value: 0x7f08004a
 			public static int VeldariaBatteryStateTemperatureWithin20 = 2131230794;
 			
-			// aapt resource value: 0x7f0b004b
+			// aapt resource value: 0x7f08004b
 			public static int VeldariaBatteryStateTemperatureWithin5 = 2131230795;
 			
-			// aapt resource value: 0x7f0b004c
+			// aapt resource value: 0x7f08004c
 			public static int VeldariaChooseOptionMustChoose = 2131230796;
 			
-			// aapt resource value: 0x7f0b004d
+			// aapt resource value: 0x7f08004d
 			public static int VeldariaDisconnectedAlertHelpButton = 2131230797;
 			
-			// aapt resource value: 0x7f0b004e
+			// aapt resource value: 0x7f08004e
 			public static int VeldariaDisconnectedAlertStateConnectingTitle = 2131230798;
 			
-			// aapt resource value: 0x7f0b004f
+			// aapt resource value: 0x7f08004f
 			public static int VeldariaDisconnectedAlertStateDisconnectedBody = 2131230799;
 			
-			// aapt resource value: 0x7f0b0050
+			// aapt resource value: 0x7f080050
 			public static int VeldariaDisconnectedAlertStateDisconnectedTitle = 2131230800;
 			
-			// aapt resource value: 0x7f0b0051
+			// aapt resource value: 0x7f080051
 			public static int VeldariaDisconnectedAlertStateErrorBody = 2131230801;
 			
-			// aapt resource value: 0x7f0b0052
+			// aapt resource value: 0x7f080052
 			public static int VeldariaDisconnectedAlertStateErrorTitle = 2131230802;
 			
-			// aapt resource value: 0x7f0b0053
+			// aapt resource value: 0x7f080053
 			public static int VeldariaFarsensTagAveragingMode = 2131230803;
 			
-			// aapt resource value: 0x7f0b0054
+			// aapt resource value: 0x7f080054
 			public static int VeldariaFarsensTagPowerMode = 2131230804;
 			
-			// aapt resource value: 0x7f0b0055
+			// aapt resource value: 0x7f080055
 			public static int VeldariaFarsensTagRange = 2131230805;
 			
-			// aapt resource value: 0x7f0b0056
+			// aapt resource value: 0x7f080056
 			public static int VeldariaFarsensTagReadingOrientation = 2131230806;
 			
-			// aapt resource value: 0x7f0b0057
+			// aapt resource value: 0x7f080057
 			public static int VeldariaFarsensTagReadingPressure = 2131230807;
 			
-			// aapt resource value: 0x7f0b0058
+			// aapt resource value: 0x7f080058
 			public static int VeldariaFarsensTagReadingRelay = 2131230808;
 			
-			// aapt resource value: 0x7f0b0059
+			// aapt resource value: 0x7f080059
 			public static int VeldariaFarsensTagReadingTemperature = 2131230809;
 			
-			// aapt resource value: 0x7f0b005a
+			// aapt resource value: 0x7f08005a
 			public static int VeldariaFarsensTagSettingRelay = 2131230810;
 			
-			// aapt resource value: 0x7f0b005b
+			// aapt resource value: 0x7f08005b
 			public static int VeldariaFarsensTagWriting = 2131230811;
 			
-			// aapt resource value: 0x7f0b005c
+			// aapt resource value: 0x7f08005c
 			public static int VeldariaFirmwareUpdateBody = 2131230812;
 			
-			// aapt resource value: 0x7f0b005d
+			// aapt resource value: 0x7f08005d
 			public static int VeldariaFirmwareUpdateCantLoadUpdateBody = 2131230813;
 			
-			// aapt resource value: 0x7f0b005e
+			// aapt resource value: 0x7f08005e
 			public static int VeldariaFirmwareUpdateErrorStartingUpdateBody = 2131230814;
 			
-			// aapt resource value: 0x7f0b005f
+			// aapt resource value: 0x7f08005f
 			public static int VeldariaFirmwareUpdateFailed = 2131230815;
 			
-			// aapt resource value: 0x7f0b0060
+			// aapt resource value: 0x7f080060
 			public static int VeldariaFirmwareUpdateLaterButton = 2131230816;
 			
-			// aapt resource value: 0x7f0b0061
+			// aapt resource value: 0x7f080061
 			public static int VeldariaFirmwareUpdateStartingUpdate = 2131230817;
 			
-			// aapt resource value: 0x7f0b0062
+			// aapt resource value: 0x7f080062
 			public static int VeldariaFirmwareUpdateSuccessful = 2131230818;
 			
-			// aapt resource value: 0x7f0b0063
+			// aapt resource value: 0x7f080063
 			public static int VeldariaFirmwareUpdateTitle = 2131230819;
 			
-			// aapt resource value: 0x7f0b0064
+			// aapt resource value: 0x7f080064
 			public static int VeldariaFirmwareUpdateTryAgain = 2131230820;
 			
-			// aapt resource value: 0x7f0b0065
+			// aapt resource value: 0x7f080065
 			public static int VeldariaFirmwareUpdateUpdateButton = 2131230821;
 			
-			// aapt resource value: 0x7f0b0066
+			// aapt resource value: 0x7f080066
 			public static int VeldariaInventoryErrorBatteryLow = 2131230822;
 			
-			// aapt resource value: 0x7f0b0067
+			// aapt resource value: 0x7f080067
 			public static int VeldariaInventoryErrorErrorCommunicating = 2131230823;
 			
-			// aapt resource value: 0x7f0b0068
+			// aapt resource value: 0x7f080068
 			public static int VeldariaInventoryErrorRegionNotSet = 2131230824;
 			
-			// aapt resource value: 0x7f0b0069
+			// aapt resource value: 0x7f080069
 			public static int VeldariaInventoryErrorTitle = 2131230825;
 			
-			// aapt resource value: 0x7f0b006a
+			// aapt resource value: 0x7f08006a
 			public static int VeldariaInventoryErrorTooHot = 2131230826;
 			
-			// aapt resource value: 0x7f0b006b
+			// aapt resource value: 0x7f08006b
 			public static int VeldariaInventoryErrorUnknown = 2131230827;
 			
-			// aapt resource value: 0x7f0b006c
+			// aapt resource value: 0x7f08006c
 			public static int VeldariaReaderDescriptionConnected = 2131230828;
 			
-			// aapt resource value: 0x7f0b006d
+			// aapt resource value: 0x7f08006d
 			public static int VeldariaReaderDescriptionNotConnected = 2131230829;
 			
-			// aapt resource value: 0x7f0b006e
+			// aapt resource value: 0x7f08006e
 			public static int VeldariaRegionNameAustralia = 2131230830;
 			
-			// aapt resource value: 0x7f0b006f
+			// aapt resource value: 0x7f08006f
 			public static int VeldariaRegionNameBrazil = 2131230831;
 			
-			// aapt resource value: 0x7f0b0070
+			// aapt resource value: 0x7f080070
 			public static int VeldariaRegionNameChina = 2131230832;
 			
-			// aapt resource value: 0x7f0b0071
+			// aapt resource value: 0x7f080071
 			public static int VeldariaRegionNameETSI = 2131230833;
 			
-			// aapt resource value: 0x7f0b0072
+			// aapt resource value: 0x7f080072
 			public static int VeldariaRegionNameETSI_HIGH = 2131230834;
 			
-			// aapt resource value: 0x7f0b0073
+			// aapt resource value: 0x7f080073
 			public static int VeldariaRegionNameFCC_IC = 2131230835;
 			
-			// aapt resource value: 0x7f0b0074
+			// aapt resource value: 0x7f080074
 			public static int VeldariaRegionNameHongKong = 2131230836;
 			
-			// aapt resource value: 0x7f0b0075
+			// aapt resource value: 0x7f080075
 			public static int VeldariaRegionNameIndia = 2131230837;
 			
-			// aapt resource value: 0x7f0b0076
+			// aapt resource value: 0x7f080076
 			public static int VeldariaRegionNameIndonesia = 2131230838;
 			
-			// aapt resource value: 0x7f0b0077
+			// aapt resource value: 0x7f080077
 			public static int VeldariaRegionNameIsrael = 2131230839;
 			
-			// aapt resource value: 0x7f0b0078
+			// aapt resource value: 0x7f080078
 			public static int VeldariaRegionNameJapanLicensed = 2131230840;
 			
-			// aapt resource value: 0x7f0b0079
+			// aapt resource value: 0x7f080079
 			public static int VeldariaRegionNameJapanUnlicensed = 2131230841;
 			
-			// aapt resource value: 0x7f0b007a
+			// aapt resource value: 0x7f08007a
 			public static int VeldariaRegionNameLatvia = 2131230842;
 			
-			// aapt resource value: 0x7f0b007b
+			// aapt resource value: 0x7f08007b
 			public static int VeldariaRegionNameMalaysia = 2131230843;
 			
-			// aapt resource value: 0x7f0b007c
+			// aapt resource value: 0x7f08007c
 			public static int VeldariaRegionNameNewZealand = 2131230844;
 			
-			// aapt resource value: 0x7f0b007d
+			// aapt resource value: 0x7f08007d
 			public static int VeldariaRegionNamePeru = 2131230845;
 			
-			// aapt resource value: 0x7f0b007e
+			// aapt resource value: 0x7f08007e
 			public static int VeldariaRegionNamePhilippines = 2131230846;
 			
-			// aapt resource value: 0x7f0b007f
+			// aapt resource value: 0x7f08007f
 			public static int VeldariaRegionNameRussia = 2131230847;
 			
-			// aapt resource value: 0x7f0b0080
+			// aapt resource value: 0x7f080080
 			public static int VeldariaRegionNameSingapore = 2131230848;
 			
-			// aapt resource value: 0x7f0b0081
+			// aapt resource value: 0x7f080081
 			public static int VeldariaRegionNameSouthAfrica = 2131230849;
 			
-			// aapt resource value: 0x7f0b0082
+			// aapt resource value: 0x7f080082
 			public static int VeldariaRegionNameSouthKorea = 2131230850;
 			
-			// aapt resource value: 0x7f0b0083
+			// aapt resource value: 0x7f080083
 			public static int VeldariaRegionNameTaiwanIndoor = 2131230851;
 			
-			// aapt resource value: 0x7f0b0084
+			// aapt resource value: 0x7f080084
 			public static int VeldariaRegionNameTaiwanOutdoor = 2131230852;
 			
-			// aapt resource value: 0x7f0b0085
+			// aapt resource value: 0x7f080085
 			public static int VeldariaSetRegionChooseRegionMessage = 2131230853;
 			
-			// aapt resource value: 0x7f0b0086
+			// aapt resource value: 0x7f080086
 			public static int VeldariaSetRegionConnectTheGrokker = 2131230854;
 			
-			// aapt resource value: 0x7f0b0087
+			// aapt resource value: 0x7f080087
 			public static int VeldariaSetRegionConnectivityRequired = 2131230855;
 			
-			// aapt resource value: 0x7f0b0088
+			// aapt resource value: 0x7f080088
 			public static int VeldariaSetRegionEnterPassword = 2131230856;
 			
-			// aapt resource value: 0x7f0b0089
+			// aapt resource value: 0x7f080089
 			public static int VeldariaSetRegionFailure = 2131230857;
 			
-			// aapt resource value: 0x7f0b008a
+			// aapt resource value: 0x7f08008a
 			public static int VeldariaSetRegionIncludeTestingRegions = 2131230858;
 			
-			// aapt resource value: 0x7f0b008b
+			// aapt resource value: 0x7f08008b
 			public static int VeldariaSetRegionSetButtonText = 2131230859;
 			
-			// aapt resource value: 0x7f0b008c
+			// aapt resource value: 0x7f08008c
 			public static int VeldariaSetRegionSuccess = 2131230860;
 			
-			// aapt resource value: 0x7f0b008d
+			// aapt resource value: 0x7f08008d
 			public static int VeldariaSetRegionSuccessContinueButton = 2131230861;
 			
-			// aapt resource value: 0x7f0b008e
+			// aapt resource value: 0x7f08008e
 			public static int VeldariaSetRegionTitle = 2131230862;
 			
-			// aapt resource value: 0x7f0b008f
+			// aapt resource value: 0x7f08008f
 			public static int VeldariaSetRegionWarning = 2131230863;
 			
-			// aapt resource value: 0x7f0b0090
+			// aapt resource value: 0x7f080090
 			public static int VeldariaTagAccessErrorGeneral = 2131230864;
 			
-			// aapt resource value: 0x7f0b0091
+			// aapt resource value: 0x7f080091
 			public static int VeldariaTagAccessErrorInventoryStopped = 2131230865;
 			
-			// aapt resource value: 0x7f0b0092
+			// aapt resource value: 0x7f080092
 			public static int VeldariaTagAccessErrorMemoryOverrun = 2131230866;
 			
-			// aapt resource value: 0x7f0b0093
+			// aapt resource value: 0x7f080093
 			public static int VeldariaTagAccessErrorPasswordRequired = 2131230867;
 			
-			// aapt resource value: 0x7f0b0094
+			// aapt resource value: 0x7f080094
 			public static int VeldariaTagAccessErrorRequiresAuthentication = 2131230868;
 			
-			// aapt resource value: 0x7f0b0095
+			// aapt resource value: 0x7f080095
 			public static int VeldariaTagAccessErrorTagNotFound = 2131230869;
 			
-			// aapt resource value: 0x7f0b0096
+			// aapt resource value: 0x7f080096
 			public static int VeldariaTagAccessErrorUnknown = 2131230870;
 			
-			// aapt resource value: 0x7f0b0097
+			// aapt resource value: 0x7f080097
 			public static int VeldariaTagAccessErrorWrongPassword = 2131230871;
 			
-			// aapt resource value: 0x7f0b0098
+			// aapt resource value: 0x7f080098
 			public static int VeldariaVersionAlertBody = 2131230872;
 			
-			// aapt resource value: 0x7f0b0099
+			// aapt resource value: 0x7f080099
 			public static int VeldariaVersionAlertExtraInfoGrokkerProtocol = 2131230873;
 			
-			// aapt resource value: 0x7f0b009a
+			// aapt resource value: 0x7f08009a
 			public static int VeldariaVersionAlertExtraInfoSDK = 2131230874;
 			
-			// aapt resource value: 0x7f0b009b
+			// aapt resource value: 0x7f08009b
 			public static int VeldariaWaitingLoadingRegions = 2131230875;
 			
-			// aapt resource value: 0x7f0b009c
+			// aapt resource value: 0x7f08009c
 			public static int VeldariaWaitingLoadingUpdate = 2131230876;
 			
-			// aapt resource value: 0x7f0b009d
+			// aapt resource value: 0x7f08009d
 			public static int VeldariaWaitingSettingRegion = 2131230877;
 			
-			// aapt resource value: 0x7f0b009e
+			// aapt resource value: 0x7f08009e
 			public static int VeldariaWaitingStoppingInventory = 2131230878;
 			
-			// aapt resource value: 0x7f0b000f
+			// aapt resource value: 0x7f08000f
 			public static int abc_action_bar_home_description = 2131230735;
 			
-			// aapt resource value: 0x7f0b0010
+			// aapt resource value: 0x7f080010
 			public static int abc_action_bar_home_description_format = 2131230736;
 			
-			// aapt resource value: 0x7f0b0011
+			// aapt resource value: 0x7f080011
 			public static int abc_action_bar_home_subtitle_description_format = 2131230737;
 			
-			// aapt resource value: 0x7f0b0012
+			// aapt resource value: 0x7f080012
 			public static int abc_action_bar_up_description = 2131230738;
 			
-			// aapt resource value: 0x7f0b0013
+			// aapt resource value: 0x7f080013
 			public static int abc_action_menu_overflow_description = 2131230739;
 			
-			// aapt resource value: 0x7f0b0014
+			// aapt resource value: 0x7f080014
 			public static int abc_action_mode_done = 2131230740;
 			
-			// aapt resource value: 0x7f0b0015
+			// aapt resource value: 0x7f080015
 			public static int abc_activity_chooser_view_see_all = 2131230741;
 			
-			// aapt resource value: 0x7f0b0016
+			// aapt resource value: 0x7f080016
 			public static int abc_activitychooserview_choose_application = 2131230742;
 			
-			// aapt resource value: 0x7f0b0017
+			// aapt resource value: 0x7f080017
 			public static int abc_capital_off = 2131230743;
 			
-			// aapt resource value: 0x7f0b0018
+			// aapt resource value: 0x7f080018
 			public static int abc_capital_on = 2131230744;
 			
-			// aapt resource value: 0x7f0b0019
+			// aapt resource value: 0x7f080019
 			public static int abc_search_hint = 2131230745;
 			
-			// aapt resource value: 0x7f0b001a
+			// aapt resource value: 0x7f08001a
 			public static int abc_searchview_description_clear = 2131230746;
 			
-			// aapt resource value: 0x7f0b001b
+			// aapt resource value: 0x7f08001b
 			public static int abc_searchview_description_query = 2131230747;
 			
-			// aapt resource value: 0x7f0b001c
+			// aapt resource value: 0x7f08001c
 			public static int abc_searchview_description_search = 2131230748;
 			
-			// aapt resource value: 0x7f0b001d
+			// aapt resource value: 0x7f08001d
 			public static int abc_searchview_description_submit = 2131230749;
 			
-			// aapt resource value: 0x7f0b001e
+			// aapt resource value: 0x7f08001e
 			public static int abc_searchview_description_voice = 2131230750;
 			
-			// aapt resource value: 0x7f0b001f
+			// aapt resource value: 0x7f08001f
 			public static int abc_shareactionprovider_share_with = 2131230751;
 			
-			// aapt resource value: 0x7f0b0020
+			// aapt resource value: 0x7f080020
 			public static int abc_shareactionprovider_share_with_application = 2131230752;
 			
-			// aapt resource value: 0x7f0b0021
+			// aapt resource value: 0x7f080021
 			public static int abc_toolbar_collapse_description = 2131230753;
 			
-			// aapt resource value: 0x7f0b0023
+			// aapt resource value: 0x7f080023
 			public static int appbar_scrolling_view_behavior = 2131230755;
 			
-			// aapt resource value: 0x7f0b0024
+			// aapt resource value: 0x7f080024
 			public static int bottom_sheet_behavior = 2131230756;
 			
-			// aapt resource value: 0x7f0b0025
+			// aapt resource value: 0x7f080025
 			public static int character_counter_pattern = 2131230757;
 			
-			// aapt resource value: 0x7f0b009f
+			// aapt resource value: 0x7f08009f
 			public static int library_name = 2131230879;
 			
-			// aapt resource value: 0x7f0b0000
+			// aapt resource value: 0x7f080000
 			public static int mr_button_content_description = 2131230720;
 			
-			// aapt resource value: 0x7f0b0001
+			// aapt resource value: 0x7f080001
 			public static int mr_chooser_searching = 2131230721;
 			
-			// aapt resource value: 0x7f0b0002
+			// aapt resource value: 0x7f080002
 			public static int mr_chooser_title = 2131230722;
 			
-			// aapt resource value: 0x7f0b0003
+			// aapt resource value: 0x7f080003
 			public static int mr_controller_casting_screen = 2131230723;
 			
-			// aapt resource value: 0x7f0b0004
+			// aapt resource value: 0x7f080004
 			public static int mr_controller_close_description = 2131230724;
 			
-			// aapt resource value: 0x7f0b0005
+			// aapt resource value: 0x7f080005
 			public static int mr_controller_collapse_group = 2131230725;
 			
-			// aapt resource value: 0x7f0b0006
+			// aapt resource value: 0x7f080006
 			public static int mr_controller_disconnect = 2131230726;
 			
-			// aapt resource value: 0x7f0b0007
+			// aapt resource value: 0x7f080007
 			public static int mr_controller_expand_group = 2131230727;
 			
-			// aapt resource value: 0x7f0b0008
+			// aapt resource value: 0x7f080008
 			public static int mr_controller_no_info_available = 2131230728;
 			
-			// aapt resource value: 0x7f0b0009
+			// aapt resource value: 0x7f080009
 			public static int mr_controller_no_media_selected = 2131230729;
 			
-			// aapt resource value: 0x7f0b000a
+			// aapt resource value: 0x7f08000a
 			public static int mr_controller_pause = 2131230730;
 			
-			// aapt resource value: 0x7f0b000b
+			// aapt resource value: 0x7f08000b
 			public static int mr_controller_play = 2131230731;
 			
-			// aapt resource value: 0x7f0b000c
+			// aapt resource value: 0x7f08000c
 			public static int mr_controller_stop = 2131230732;
 			
-			// aapt resource value: 0x7f0b000d
+			// aapt resource value: 0x7f08000d
 			public static int mr_system_route_name = 2131230733;
 			
-			// aapt resource value: 0x7f0b000e
+			// aapt resource value: 0x7f08000e
 			public static int mr_user_route_category_name = 2131230734;
 			
-			// aapt resource value: 0x7f0b0022
+			// aapt resource value: 0x7f080022
 			public static int status_bar_notification_info_overflow = 2131230754;
 			
 			static String()
