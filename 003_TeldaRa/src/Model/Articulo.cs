@@ -50,10 +50,9 @@ namespace TeldaRa.Model
 				if (CantidadBuscadaTotal == 0 || CantidadEncontradaTotal > CantidadBuscadaTotal) return Color.Red;
 				if (CantidadEncontradaTotal == CantidadBuscadaTotal)
                 {
-                    // Totals match but at least one size/colour line differs, so orange; the
-                    // variable name states the opposite of what it holds.
-                    bool cumpleTodosLosColoresYTalles = Items.Any(i => i.CantidadBuscada != i.CantidadEncontrada);
-				    if (cumpleTodosLosColoresYTalles) return Color.Orange;
+                    // Totals match but at least one size/colour line differs, so orange.
+                    bool algunTalleOColorNoCumple = Items.Any(i => i.CantidadBuscada != i.CantidadEncontrada);
+				    if (algunTalleOColorNoCumple) return Color.Orange;
 					return Color.Green;
 				}
 				// Black while fewer have been found than expected.

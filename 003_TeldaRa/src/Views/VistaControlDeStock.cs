@@ -57,8 +57,8 @@ namespace TeldaRa.Views
 
         public override void MostrarEtiqueta(string Epc)
         {
-            string epc = Campo.Substring(Epc, Articulo.Parametros);
-            if (epcToArticulo.TryGetValue(epc, out Articulo articulo))
+            string codigoArticulo = Campo.Substring(Epc, Articulo.Parametros);
+            if (epcToArticulo.TryGetValue(codigoArticulo, out Articulo articulo))
             {
                 // A tag is matched to the row with the same size and color; an unmatched tag adds
                 // a new row under the article.

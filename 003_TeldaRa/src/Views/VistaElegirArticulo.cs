@@ -353,9 +353,9 @@ namespace TeldaRa.Views
             return base.HidePopup(popup);
         }
 
-        Task IVista.DisplayAlert(string a, string b, string c)
+        Task IVista.DisplayAlert(string title, string message, string cancel)
         {
-            return base.DisplayAlert(a, b, c);
+            return base.DisplayAlert(title, message, cancel);
         }
     }
 }
