@@ -73,6 +73,7 @@ namespace Android.OS
 
 	public enum BuildVersionCodes
 	{
+		Lollipop = 21,
 		P = 28,
 	}
 

@@ -6,7 +6,6 @@ using Android.Content.PM;
 using Android.OS;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
 using ZXing.Mobile;
-using Android.Content;
 
 
 namespace TeldaRa.Droid
@@ -21,20 +20,20 @@ namespace TeldaRa.Droid
         /// </summary>
         public void ShowStatusBar(bool show)
         {
-            if ((int)Android.OS.Build.VERSION.SdkInt < 21)
+            if (Build.VERSION.SdkInt < BuildVersionCodes.Lollipop)
                 return;
             if (show)
             {
                 // If show is called before any hide, nothing is stored and the height stays as it
                 // is.
                 if (this.statusBarSize > 0)
-                    typeof(global::Xamarin.Forms.Platform.Android.FormsAppCompatActivity).GetField("_statusBarHeight", BindingFlags.Instance | BindingFlags.NonPublic).SetValue((object)this, (object)this.statusBarSize);
+                    typeof(global::Xamarin.Forms.Platform.Android.FormsAppCompatActivity).GetField("_statusBarHeight", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this, this.statusBarSize);
             }
             else
             {
                 FieldInfo field = typeof(global::Xamarin.Forms.Platform.Android.FormsAppCompatActivity).GetField("_statusBarHeight", BindingFlags.Instance | BindingFlags.NonPublic);
-                this.statusBarSize = (int)field.GetValue((object)this);
-                field.SetValue((object)this, (object)0);
+                this.statusBarSize = (int)field.GetValue(this);
+                field.SetValue(this, 0);
             }
         }
 
@@ -49,7 +48,7 @@ namespace TeldaRa.Droid
                 TalviRio.Veldaria.CreateSingleton();
             }
 
-            App.ShowStatusBar = new Action<bool>((show) => ShowStatusBar(show));
+            App.ShowStatusBar = ShowStatusBar;
             // Toolbar and tab layouts must be set before base.OnCreate.
             global::Xamarin.Forms.Platform.Android.FormsAppCompatActivity.TabLayoutResource = Resource.Layout.Tabbar;
             global::Xamarin.Forms.Platform.Android.FormsAppCompatActivity.ToolbarResource = Resource.Layout.Toolbar;
@@ -57,8 +56,8 @@ namespace TeldaRa.Droid
             try
             {
                 base.OnCreate(savedInstanceState);
-                global::Xamarin.Forms.Forms.Init((Context)this, savedInstanceState);
-                LoadApplication((Xamarin.Forms.Application)new App());
+                global::Xamarin.Forms.Forms.Init(this, savedInstanceState);
+                LoadApplication(new App());
                 global::Xamarin.Forms.Application.Current.On<Xamarin.Forms.PlatformConfiguration.Android>().UseWindowSoftInputModeAdjust(WindowSoftInputModeAdjust.Resize);
                 // Runs after LoadApplication, once the Forms app exists.
                 TalviRio.Veldaria.Singleton.ActivityOnCreate(this, true, true);

@@ -46,14 +46,14 @@ namespace TeldaRa.Helper
             Datos _datos = null;
 
             // The callback runs only after a successful response that is not "expired-token".
-            await HttpService.EnviarDatos(configuracion.URLArticulos,"", page, new Action<string>(json => {
+            await HttpService.EnviarDatos(configuracion.URLArticulos,"", page, json => {
                 _datos = JsonConvert.DeserializeObject<Datos>(json, new JsonSerializerSettings
                 {
                     NullValueHandling = NullValueHandling.Include,
                     CheckAdditionalContent = true,
                     MissingMemberHandling = MissingMemberHandling.Ignore
                 });
-            }));
+            });
             // No catalogue arrived (the retry was cancelled or the token expired): the caller gets null.
             if (_datos == null) return null;
             

@@ -53,8 +53,7 @@ namespace TeldaRa.Model
 			// values.
 			if (File.Exists(Path))
 			{
-				var settings = JsonConvert.DeserializeObject<ConfigFile>(File.ReadAllText(Path));
-				return settings;
+				return JsonConvert.DeserializeObject<ConfigFile>(File.ReadAllText(Path));
 			}
 			else
 			{

@@ -25,9 +25,7 @@ namespace TeldaRa.Model
                     {
                         foreach (var kvp in contenido)
                         {
-                            // Adds to the private list through the getter, which is safe here
-                            // because items is already set.
-                            Items.Add(new ItemFiltro { id = kvp.Key, nombre = kvp.Value, Filtro = this });
+                            items.Add(new ItemFiltro { id = kvp.Key, nombre = kvp.Value, Filtro = this });
                         }
                     }
                     items = items.OrderBy((ItemFiltro i) => i.nombre).ToList();

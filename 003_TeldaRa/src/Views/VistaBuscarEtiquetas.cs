@@ -493,12 +493,8 @@ namespace TeldaRa.Views
         /// </summary>
         public virtual string GetMask()
         {
-            string mask;
-
             String numero = BuscarBultos ? "2" : "1";
-            mask = $"{configuracion.CodigoDeCliente}{numero}";
-
-            return mask;
+            return $"{configuracion.CodigoDeCliente}{numero}";
         }
 
         protected async void StopScanning()
@@ -738,9 +734,9 @@ namespace TeldaRa.Views
             return HidePopup(popup);
         }
 
-        Task IVista.DisplayAlert(string a, string b, string c)
+        Task IVista.DisplayAlert(string title, string message, string cancel)
         {
-            return DisplayAlert(a, b, c);
+            return DisplayAlert(title, message, cancel);
         }
 
         public abstract void MostrarEtiqueta(string Epc);

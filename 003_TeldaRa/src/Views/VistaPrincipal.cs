@@ -167,7 +167,7 @@ namespace TeldaRa.Views
 
         private void BuscarArticulo_Clicked(object sender, EventArgs e)
         {
-            (this).TryCreate(async () =>
+            this.TryCreate(async () =>
             {
                 if (datos == null) throw new Exception("Error al cargar los datos de los articulos");
 
@@ -206,7 +206,7 @@ namespace TeldaRa.Views
 
         private void TomarStock_Clicked(object sender, EventArgs e)
         {
-            (this).TryCreate(async () =>
+            this.TryCreate(async () =>
             {
                 if (datos == null) throw new Exception("Error al cargar los datos de los articulos");
 
@@ -250,7 +250,7 @@ namespace TeldaRa.Views
 
         private void BuscarEtiquetas_Clicked(object sender, EventArgs e)
         {
-            (this).TryCreate(async () =>
+            this.TryCreate(async () =>
             {
                 return await Task.Run(() =>
                 {
@@ -280,9 +280,9 @@ namespace TeldaRa.Views
             return base.HidePopup(popup);
         }
 
-        Task IVista.DisplayAlert(string a, string b, string c)
+        Task IVista.DisplayAlert(string title, string message, string cancel)
         {
-            return base.DisplayAlert(a, b, c);
+            return base.DisplayAlert(title, message, cancel);
         }
     }
 }
